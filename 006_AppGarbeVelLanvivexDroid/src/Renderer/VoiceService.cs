@@ -1,0 +1,22 @@
+using Android.Media;
+using Winton.Core.App.Service;
+using Xamarin.Forms;
+using App.GarbeVel.Lanvivex.Droid.Services;
+
+namespace App.GarbeVel.Lanvivex.Droid.Renderer
+{
+    public class VoiceService : IVoiceProvider
+    {
+        public void Success()
+        {
+            ToneGenerator toneSuccess = new ToneGenerator(Stream.Notification, 100);
+            toneSuccess.StartTone(Tone.CdmaLowSls, 500);
+
+        }
+        public void Fail()
+        {
+            ToneGenerator toneFailed = new ToneGenerator(Android.Media.Stream.Alarm, 100);
+            toneFailed.StartTone(Tone.SupError, 500);
+        }
+    }
+}

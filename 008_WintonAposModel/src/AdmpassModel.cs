@@ -1,0 +1,9 @@
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// AdmpassModel
+    /// </summary>
+    public class AdmpassModel : AdmpassBaseModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// DeviceInfoModel.
+    /// </summary>
+    public class DeviceInfoModel : DeviceInfoBaseModel
+    {
+    }
+}

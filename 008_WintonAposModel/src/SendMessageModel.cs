@@ -1,0 +1,9 @@
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// SendMessageModel.
+    /// </summary>
+    public class SendMessageModel : SendMessageBaseModel
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Winton.Core.MicroOrm;
+
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// Model 對應資料表 SYSTABLECF_LOG_CHANGES_WD2SAMF
+    /// </summary>
+    public class SystablecfLogChangesWd2samfModel: SystablecfLogChangesWd2samfBaseModel
+    {
+    }
+}

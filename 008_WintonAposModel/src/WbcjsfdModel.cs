@@ -1,0 +1,11 @@
+using Winton.Core.ObjectModel;
+
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// Concrete type for the request log.
+    /// </summary>
+    public class WbcjsfdModel : WbcjsfdBaseModel
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Winton.Core.ObjectModel;
+
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// Concrete type for the host registry.
+    /// </summary>
+    public class WbcservModel : WbcservBaseModel
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Winton.Core.ObjectModel;
+
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// Concrete type that also exposes the conversion row through IItut.
+    /// </summary>
+    public class WbiitutModel : WbiitutBaseModel, IItut
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Winton.Core;
+using Winton.Core.MicroOrm;
+
+namespace Winton.Apos.Model
+{
+    /// <summary>
+    /// Concrete type used by callers; everything comes from WbiqqjsBaseModel.
+    /// </summary>
+    public class WbiqqjsModel : WbiqqjsBaseModel
+    {
+    }
+}

@@ -1,0 +1,20 @@
+namespace Winton.Core.MicroOrm
+{
+    [System.AttributeUsage(System.AttributeTargets.Property)]
+    public class CurrencyAttribute : System.Attribute
+    {
+        /// <summary>
+        /// Checks run on the client unless another ValidateAt is passed.
+        /// </summary>
+        public CurrencyAttribute(ValidateAt validateTime = ValidateAt.Client)
+        {
+            ValidateTime = validateTime;
+        }
+
+        /// <summary>
+        /// When should inspection
+        /// </summary>
+        public ValidateAt ValidateTime { get; set; }
+
+    }
+}

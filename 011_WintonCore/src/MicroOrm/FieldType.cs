@@ -1,0 +1,48 @@
+using Winton.Core;
+using ServiceStack;
+using Newtonsoft.Json.Linq;
+using Winton.Core.Extension;
+
+namespace Winton.Core.MicroOrm
+{
+    /// <summary>
+    /// 欄位類別
+    /// </summary>
+    public enum FieldType
+    {
+        /// <summary>
+        /// NULL
+        /// </summary>
+        NULL,
+
+        /// <summary>
+        /// STRING
+        /// </summary>
+        STRING,
+
+        /// <summary>
+        /// NUMBER
+        /// </summary>
+        NUMBER,
+
+        /// <summary>
+        /// DATETIME
+        /// </summary>
+        DATETIME,
+
+        /// <summary>
+        /// BOOL
+        /// </summary>
+        BOOLEAN,
+
+        /// <summary>
+        /// ARRAY
+        /// </summary>
+        ARRAY,
+
+        /// <summary>
+        /// OBJECT
+        /// </summary>
+        OBJECT
+    }
+}

@@ -1,0 +1,14 @@
+using Winton.Core;
+using Winton.Core.MicroOrm;
+using Newtonsoft.Json;
+
+namespace Winton.Lanvivex.Model
+{
+    /// <summary>
+    /// WbidptlModel 的摘要描述
+    /// </summary>
+    public class WbidptlModel : WbidptlBaseModel
+    {
+    }
+
+}

@@ -1,0 +1,12 @@
+using Winton.Core.MicroOrm;
+using Winton.Core.MicroOrm.Interface;
+using Winton.Lanvivex.Resource;
+
+namespace Winton.Lanvivex.Model
+{
+	/// <summary>
+	///動態 Schema - WBIK0FF.NEW
+	/// </summary> 
+	public class Wbik0ffModel : Wbik0ffBaseModel
+	{}
+}

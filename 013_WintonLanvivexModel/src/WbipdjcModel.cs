@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using Winton.Core;
+using Winton.Core.MicroOrm;
+using Winton.Lanvivex.Resource.Log;
+
+namespace Winton.Lanvivex.Model {
+	/// <summary>
+	/// WbipdjcModel
+	/// </summary>
+	/// <remarks>
+	/// 盤點配置假單身
+	/// </remarks>
+	public class WbipdjcModel: WbipdjcBaseModel {
+	}
+}

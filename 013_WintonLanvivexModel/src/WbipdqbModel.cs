@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using Winton.Core;
+using Winton.Core.MicroOrm;
+using Winton.Lanvivex.Resource.Log;
+
+namespace Winton.Lanvivex.Model {
+	/// <summary>
+	/// WbipdqbModel
+	/// </summary>
+	/// <remarks>
+	/// 盤點期別
+	/// </remarks>
+	public class WbipdqbModel: WbipdqbBaseModel {
+	}
+}

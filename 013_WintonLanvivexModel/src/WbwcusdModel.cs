@@ -1,0 +1,16 @@
+using Winton.Core;
+using Winton.Core.MicroOrm;
+using Winton.Apos.Model;
+using System.Linq.Expressions;
+using Newtonsoft.Json;
+
+namespace Winton.Lanvivex.Model
+{
+    /// <summary>
+    /// Adds nothing to the base model; the three-part key and the ordering come from
+    /// WbwcusdBaseModel.
+    /// </summary>
+    public class WbwcusdModel : WbwcusdBaseModel
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Winton.Core.MicroOrm;
+
+namespace Winton.Lanvivex.Model
+{
+    /// <summary>
+    /// Empty subclass; column mapping and validation live in the base model.
+    /// </summary>
+    public class WkzcosdModel : WkzcosdBaseModel
+    {
+    }
+}

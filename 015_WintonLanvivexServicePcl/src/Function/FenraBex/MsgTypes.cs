@@ -1,0 +1,15 @@
+namespace Winton.Lanvivex.Service.Pcl.Function.FenraBex
+{
+    /// <summary>
+    /// Mirrors PayMethod values 0 to 5; PayMethod has more members than this enum.
+    /// </summary>
+    public enum MsgTypes
+    {
+        Wx = 0,
+        Ali = 1,
+        Qmf = 2,
+        Uac = 3,
+        Wap = 4,
+        Torroren = 5
+    }
+}

@@ -1,0 +1,9 @@
+namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3019
+{
+    /// <summary>
+    /// Adds nothing to the base resource output; it exists so this screen has its own type.
+    /// </summary>
+    public class Wbp3019AppGetResourceOutputModel : AppGetResourceOutputModel
+    {
+    }
+}
