@@ -17,7 +17,7 @@ namespace Com.Pelvotor.Pppay
     /// exists and is only wrapped here.
     /// </summary>
     [Register("com/pelvotor/pppay/ActivityPayResult", DoNotGenerateAcw = true)]
-    public class ActivityPayResult : Activity, View.IOnClickListener
+    public class ActivityPayResult : Activity, global::Android.Views.View.IOnClickListener
     {
         private static Delegate cb_onClick_Landroid_view_View_;
 
@@ -80,12 +80,12 @@ namespace Com.Pelvotor.Pppay
         private static void n_OnClick_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var self = Java.Lang.Object.GetObject<ActivityPayResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var view = Java.Lang.Object.GetObject<View>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p0, JniHandleOwnership.DoNotTransfer);
             self.OnClick(view);
         }
 
         [Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-        public virtual unsafe void OnClick(View p0)
+        public virtual unsafe void OnClick(global::Android.Views.View p0)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);

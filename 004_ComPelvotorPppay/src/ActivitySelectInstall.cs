@@ -19,7 +19,7 @@ namespace Com.Pelvotor.Pppay
     /// clicks and to list item clicks.
     /// </summary>
     [Register("com/pelvotor/pppay/ActivitySelectInstall", DoNotGenerateAcw = true)]
-    public class ActivitySelectInstall : Activity, View.IOnClickListener, AdapterView.IOnItemClickListener
+    public class ActivitySelectInstall : Activity, global::Android.Views.View.IOnClickListener, AdapterView.IOnItemClickListener
     {
         /// <summary>
         /// Static so the delegates, and the native pointers made from them, stay alive for the life
@@ -80,12 +80,12 @@ namespace Com.Pelvotor.Pppay
         private static void n_OnClick_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var self = Java.Lang.Object.GetObject<ActivitySelectInstall>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var view = Java.Lang.Object.GetObject<View>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p0, JniHandleOwnership.DoNotTransfer);
             self.OnClick(view);
         }
 
         [Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-        public virtual unsafe void OnClick(View p0)
+        public virtual unsafe void OnClick(global::Android.Views.View p0)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
@@ -108,12 +108,12 @@ namespace Com.Pelvotor.Pppay
         {
             var self = Java.Lang.Object.GetObject<ActivitySelectInstall>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var parent = Java.Lang.Object.GetObject<AdapterView>(native_p0, JniHandleOwnership.DoNotTransfer);
-            var view = Java.Lang.Object.GetObject<View>(native_p1, JniHandleOwnership.DoNotTransfer);
+            var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p1, JniHandleOwnership.DoNotTransfer);
             self.OnItemClick(parent, view, p2, p3);
         }
 
         [Register("onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V", "GetOnItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJHandler")]
-        public virtual unsafe void OnItemClick(AdapterView p0, View p1, int p2, long p3)
+        public virtual unsafe void OnItemClick(AdapterView p0, global::Android.Views.View p1, int p2, long p3)
         {
             // Four slots in Java parameter order. p3 must stay a long, since the signature
             // declares J.

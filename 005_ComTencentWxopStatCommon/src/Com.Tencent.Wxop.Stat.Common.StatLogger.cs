@@ -46,7 +46,7 @@ namespace Com.Tencent.Wxop.Stat.Common {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.wxop.stat.common']/class[@name='StatLogger']/constructor[@name='StatLogger' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public StatLogger () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe StatLogger () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle here means a Java instance is already attached to this peer.
 			// Returning early avoids creating and binding a second Java object.
@@ -162,11 +162,10 @@ namespace Com.Tencent.Wxop.Stat.Common {
 		[Register ("e", "(Ljava/lang/Throwable;)V", "")]
 		public unsafe void E (global::Java.Lang.Throwable p0)
 		{
-			// This overload binds the separate Java method taking a Throwable. C# picks it over
-			// the Object overload whenever the argument's static type is Throwable, because
-			// Throwable derives from Java.Lang.Object.
+			// This overload binds the separate Java method taking a Throwable. C# picks it
+			// whenever the argument's static type is Throwable.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("e.(Ljava/lang/Throwable;)V", this, __args);
 			global::System.GC.KeepAlive (p0);
 		}
@@ -188,7 +187,7 @@ namespace Com.Tencent.Wxop.Stat.Common {
 			// Same Throwable/Object split as E: the signature string selects which Java overload
 			// runs.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("error.(Ljava/lang/Throwable;)V", this, __args);
 			global::System.GC.KeepAlive (p0);
 		}

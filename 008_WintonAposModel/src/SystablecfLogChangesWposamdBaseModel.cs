@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.ObjectModel;
 
 namespace Winton.Apos.Model
 {

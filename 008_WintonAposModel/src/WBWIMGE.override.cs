@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.DataField;
 
 namespace Winton.Apos.Model
 {

@@ -1,4 +1,3 @@
-using Winton.Core.ObjectModel;
 
 namespace Winton.Apos.Model
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using Winton.Core.MicroOrm;
-using Winton.Core.ObjectModel;
 
 namespace Winton.Apos.Model
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.ObjectModel;
 
 namespace Winton.Apos.Model
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Winton.Lanvivex.Resource;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.DataField;
 
 namespace Winton.Apos.Model
 {

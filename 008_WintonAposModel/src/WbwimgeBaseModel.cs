@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.DataField;
 
 namespace Winton.Apos.Model
 {

@@ -1,5 +1,4 @@
 using Winton.Core;
-using Winton.Core.Config;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Resource;
 

@@ -5,10 +5,6 @@ using Winton.Core.App.Service;
 using ZXing;
 using ZXing.Mobile;
 using ZXing.Net.Mobile.Forms;
-using Winton.Core.Base.EnumType;
-using Winton.Core.App.Extend;
-using Winton.Core.App.Tools;
-using Winton.Core.Base.Model;
 using Xamarin.Forms;
 
 namespace Winton.Core.App

@@ -8,7 +8,7 @@ namespace Winton.Core.App
 	{
 		public Func<bool> OnConfirm { get; set; }
 		public Func<Task> OnCancel { get; set; }
-        public Func<string, Task<(bool, View, string)>> GetScanResult { get; set; }
+        public Func<string, Task<(bool IsSearchOK, View ResultComponent, string ErrorMsg)>> GetScanResult { get; set; }
 
         /// <summary>
         /// Raw stored value; the public getter applies the range check.

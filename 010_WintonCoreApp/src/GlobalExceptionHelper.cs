@@ -1,5 +1,4 @@
 using System;
-using Winton.Core.Base.Interface;
 using Xamarin.Forms;
 
 namespace Winton.Core.App

@@ -4,11 +4,8 @@ using System.Threading.Tasks;
 using Winton.Core.Base;
 using Winton.Core.App;
 using System.Collections.Generic;
-using Winton.Apos.Model.Function;
 using Winton.Apos.Service.Pcl;
 using Winton.Apos.Service.Pcl.Function;
-using static Winton.Apos.Service.Pcl.Function.BasicService;
-using static Winton.Core.App.ViewHelper;
 using Winton.Core.App.Views;
 
 namespace Winton.Core.App

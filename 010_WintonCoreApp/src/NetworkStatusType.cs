@@ -8,5 +8,6 @@ namespace Winton.Core.App
         Other,
         Wifi,
         Mobile,
+        NotReachable,
     }
 }

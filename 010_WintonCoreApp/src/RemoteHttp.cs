@@ -541,6 +541,7 @@ namespace Winton.Core.App
             content.Add(fileContent, "file", fileName);
             try
             {
+                url = url.StartsWith("/") ? url.Substring(1) : url;
                 response = await this.Client.PostAsync(url, content);
                 // A 500 is let through so that errors in the JSON body can be reported.
                 if (response.StatusCode != System.Net.HttpStatusCode.InternalServerError)

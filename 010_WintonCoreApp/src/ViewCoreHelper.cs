@@ -1,8 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Winton.Apos.Service.Pcl.Core;
-using Winton.Lanvivex.Service.Pcl.Event;
-using Winton.Lanvivex.Service.Pcl.Tool;
 using Xamarin.Forms;
 
 namespace Winton.Core.App

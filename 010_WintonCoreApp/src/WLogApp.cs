@@ -90,6 +90,8 @@ namespace Winton.Core.App
 		/// </summary>
 		public static async Task<bool> RemoteLog(string webHost, string url,string message, string custId, string account, string storeId)
 		{
+			// With no url given, the one stored by Init is used.
+			url = url.IsNullOrTrimEmpty() ? Instance.url : url;
 			if (webHost.IsNullOrTrimEmpty())
 			{
 				return false;

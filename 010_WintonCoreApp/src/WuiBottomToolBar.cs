@@ -1,5 +1,4 @@
 using System;
-using Winton.Lanvivex.Service.Pcl.Tool;
 using Xamarin.Forms;
 
 namespace Winton.Core.App

@@ -1,4 +1,3 @@
-using Winton.Lanvivex.Service.Pcl.Tool;
 using Xamarin.Forms;
 using System;
 namespace Winton.Core.App

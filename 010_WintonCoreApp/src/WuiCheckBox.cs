@@ -21,7 +21,7 @@ namespace Winton.Core.App
             // The binding path "Checked" resolves against this control, so the image must use the
             // control itself as its context.
             image.BindingContext = this;
-            image.SetBinding(Image.SourceProperty, "Checked", BindingMode.TwoWay, new CheckedImageConverter(checkedImage, uncheckedImage));
+            image.SetBinding(Image.SourceProperty, "Checked", BindingMode.OneWay, new CheckedImageConverter(checkedImage, uncheckedImage));
 
             Content = image;
         }
@@ -55,8 +55,8 @@ namespace Winton.Core.App
             }
 
             /// <summary>
-            /// Clicking the image never writes back, so the two-way binding only ever uses Convert;
-            /// the returned value is not a bool.
+            /// The binding is one-way (a two-way one writes this 0 back and unchecks the box), so
+            /// only Convert is used; the returned value is not a bool.
             /// </summary>
             public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
             {

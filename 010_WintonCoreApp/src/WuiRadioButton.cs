@@ -23,7 +23,7 @@ namespace Winton.Core.App
             image.WidthRequest = 24;
             image.HeightRequest = 24;
             image.BindingContext = this;
-            image.SetBinding(Image.SourceProperty, "Checked", BindingMode.TwoWay, new CheckedImageConverter(checkedImage, uncheckedImage));
+            image.SetBinding(Image.SourceProperty, "Checked", BindingMode.OneWay, new CheckedImageConverter(checkedImage, uncheckedImage));
 
             Content = image;
         }
@@ -70,7 +70,7 @@ namespace Winton.Core.App
 
             public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
             {
-                // Never used for an image-to-bool write; the returned value is not a bool.
+                // The binding is one-way, so this is never called; the returned value is not a bool.
                 return 0;
             }
         }

@@ -128,6 +128,7 @@ namespace Winton.Core
             // Keys are upper-cased so they match the upper-cased names used in the target table's
             // ColumnDefs; adding the same name twice, in any letter case, throws.
             TableColumnDef def = TableColumnDef.New().SetColumn_Name(name);
+            def.Owner = this;
             ColumnDefs.Add(def.Column_Name.ToUpper(), def);
             return def;
         }
@@ -686,7 +687,7 @@ namespace Winton.Core
                     {
                         foreach (var index in indexs)
                         {
-                            if (targetTable.IndexDefs.TryGetValue(index.Index_Name, out SpTableIndexModel oldIndex))
+                            if (targetTable.IndexDefs.TryGetValue(index.Index_Name.ToUpper(), out SpTableIndexModel oldIndex))
                             {
                                 //在 sql server 2012 中 pk 也要移除
                                 if (TableIndexDef.IsConstraint(index.IndexType))
@@ -703,7 +704,7 @@ namespace Winton.Core
                                 // Removing the index from the target model makes
                                 // AddCompareIndexSql see it as missing, so it is recreated after
                                 // the ALTER.
-                                targetTable.IndexDefs.Remove(index.Index_Name);
+                                targetTable.IndexDefs.Remove(index.Index_Name.ToUpper());
                             }
                         }
                     }

@@ -113,11 +113,17 @@ namespace Winton.Core
         #endregion
     }
 
-    public class JsonDynamicPropsContractResolver : CamelCasePropertyNamesContractResolver
+    /// <summary>
+    /// Camel-case names as CamelCasePropertyNamesContractResolver gives them, but with this
+    /// instance's own contract cache: that resolver shares one cache per resolver type, so the
+    /// first scope used for a class would stick to it.
+    /// </summary>
+    public class JsonDynamicPropsContractResolver : DefaultContractResolver
     {
         private JsonScope Scope;
         public JsonDynamicPropsContractResolver(JsonScope scope = null)
         {
+            NamingStrategy = new CamelCaseNamingStrategy { ProcessDictionaryKeys = true, OverrideSpecifiedNames = true };
             Scope = scope;
         }
 

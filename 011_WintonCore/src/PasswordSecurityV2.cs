@@ -160,7 +160,10 @@ namespace Winton.Core
 
             //得到系统当前时间
             l_rand_str = DateTime.Now.ToString("ssHHssmmssHHssmmssHHssmmssHHssmm");
-            for (int l_mm = l_value_len + 1; l_mm <= 30; l_mm ++)
+            // A 30-character value gets one filler too, so the shift below keeps its last character;
+            // when its last two characters match, the shorter form already restores it and stays.
+            int l_fill_to = (l_value_len == 30 && AValue[29] != AValue[28]) ? 31 : 30;
+            for (int l_mm = l_value_len + 1; l_mm <= l_fill_to; l_mm ++)
             {
                 AValue += l_rand_str[l_mm - 1];
             }
@@ -254,6 +257,11 @@ namespace Winton.Core
                 return "";
             }
             AValue = AValue.Trim();
+            // A ' ' after the (char)1 escape is part of the value: put it back if Trim took it.
+            if (AValue.EndsWith((char)1))
+            {
+                AValue += " ";
+            }
             if (PwCheckStringNew(AValue, true) == 0)
             {                // '检查输入字符串的合法性
                 return "";

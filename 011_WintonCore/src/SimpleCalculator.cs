@@ -592,6 +592,12 @@ namespace Winton.Core
                     }
                     else
                     {
+                        // A minus right after "(" is a sign: a 0 goes before it, so "2*(-3)" is
+                        // 2*(0-3) and does not take the 2 as its left operand.
+                        if (onlyWord == "-" && lastSymbol == "(")
+                        {
+                            postFix.Add("0");
+                        }
                         // Operators of equal or higher priority are popped first, which makes
                         // same-level operators left-associative: "6-2-1" becomes 6 2 - 1 -. "("
                         // has priority 0, so it is never popped here.

@@ -19,6 +19,21 @@ namespace Winton.Core
             IsNullable = true;
         }
 
+        /// <summary>
+        /// The schema that added this column, so a fluent chain can go on to the next column.
+        /// </summary>
+        public DbTableSchema Owner { get; set; }
+
+        public TableColumnDef AddColumn(string name)
+        {
+            return Owner.AddColumn(name);
+        }
+
+        public TableIndexDef AddPrimaryKey(string name, string keys, bool autoClustered = true)
+        {
+            return Owner.AddPrimaryKey(name, keys, autoClustered);
+        }
+
         #region 
         public string Column_Name { get; set; }
 

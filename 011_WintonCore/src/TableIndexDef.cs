@@ -70,8 +70,7 @@ namespace Winton.Core
         public TableIndexDef SetIsPrimaryKey(string keys, bool autoClustered = true)
         {
             SetIndexType(TabledIndexType.PRIMARYKEY).SetIndexKeys(keys);
-            if (autoClustered)
-                SetIsClustered(true);
+            SetIsClustered(autoClustered);
             return this;
         }
 

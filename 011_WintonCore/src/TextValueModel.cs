@@ -52,6 +52,21 @@ namespace Winton.Core
         public bool? Disabled { get; set; }
         public string Hint { get; set; }
     }
+    public class TextDecimalValueModel
+    {
+        public TextDecimalValueModel() { }
+
+        public TextDecimalValueModel(string text, decimal? value)
+        {
+            this.Text = text;
+            this.Value = value;
+        }
+
+        public string Text { get; set; }
+        public decimal? Value { get; set; }
+        public bool? Disabled { get; set; }
+        public string Hint { get; set; }
+    }
     public static class TextValueModelExtensions
     {
         /// <summary>

@@ -22,6 +22,10 @@ namespace Winton.Core
             NotError = 4,
 
             UserResponse = 5,
+
+            Business = 6,
+
+            NotSupported = 7,
         }
     }
 }

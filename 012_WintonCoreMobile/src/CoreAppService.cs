@@ -8,15 +8,10 @@ using Winton.Core.App;
 using Winton.Core.App.Service;
 using Winton.Core.Mobile.Component;
 using Winton.Lanvivex.Resource;
-using Winton.Lanvivex.Resource.Extension;
-using Winton.Lanvivex.Resource.Forms;
-using Winton.Lanvivex.Resource.Mobile;
 using Winton.Lanvivex.Service.Pcl;
-using Winton.Lanvivex.Service.Pcl.Extension;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Newtonsoft.Json;
-using Winton.Core.Mobile.Extension;
 
 namespace Winton.Core.Mobile
 {
@@ -149,7 +144,7 @@ namespace Winton.Core.Mobile
                     {
                         switch(displayConfig.ScreenOrientation)
                         {
-                            case WScreenOrientation.Protrait:
+                            case WScreenOrientation.Portrait:
                                 DependencyService.Get<IOrientationHandler>().ForcePortrait();
                                 break;
                             case WScreenOrientation.Landscape:
@@ -499,7 +494,7 @@ namespace Winton.Core.Mobile
         {
             if(model.Status != null && model.Status == "426")
             {
-                if(this.InitOptions.PreventUpgradeApis != null)
+                if(this.InitOptions != null && this.InitOptions.PreventUpgradeApis != null)
                 {
                     var preventApis = this.InitOptions.PreventUpgradeApis();
                     if(preventApis != null && preventApis.Contains(api))
@@ -508,7 +503,7 @@ namespace Winton.Core.Mobile
                     }
                 }
                 var result = JsonConvert.DeserializeObject<TokenLoginResult>(model.Data.ToString());
-                if(result.Status == TokenLoginResult.ResponseStatus.VersionError)
+                if(result.Status == TokenLoginResult.ResponseStatus.NeedUpgrade)
                 {
                     if(result.AppUrl.HasValue())
                     {

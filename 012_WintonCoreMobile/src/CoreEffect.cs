@@ -1,6 +1,4 @@
 using Winton.Core.Mobile;
-using Winton.Lanvivex.Resource.Extension;
-using Winton.Lanvivex.Resource.Forms;
 using Xamarin.Forms;
 
 namespace Winton.Core.Mobile

@@ -92,7 +92,7 @@ namespace Winton.Core.Mobile
                 // An icon takes precedence: Text is ignored whenever SvgIcon has a value.
                 if(one.SvgIcon.HasValue())
                 {
-                    SvgCachedImage icon = CoreTheme.MainIcon(one.SvgIcon, iconWidth: 20, iconHeight: 20);
+                    SvgCachedImage icon = CoreTheme.MainIcon(one.SvgIcon, width: 20, height: 20);
                     icon.VerticalOptions = LayoutOptions.End;
 
                     StackLayout panel = new StackLayout() {
@@ -216,15 +216,16 @@ namespace Winton.Core.Mobile
         public void UpdatePageTitleRight(params TextButtonOptions[] rightButtons)
         {
             //Xamarin.Forms的問題，全部清掉後第一次show不出來，所以要用Stacklayout隔開作用
+            // SetPageTitle must have run first, or PageTitleGrid is null here. The right side is
+            // the child in column 2, whether or not a back button was added before it.
+            int rightIndex = this.PageTitleGrid.Children.IndexOf(this.PageTitleGrid.Children.FirstOrDefault(c => Grid.GetColumn(c) == 2));
             if(rightButtons.IsNoItem())   
             {
-                // SetPageTitle must have run first, or PageTitleGrid is null here. Index 2 is the
-                // third child in insertion order, which is the right side only when a back button
-                // and title were added before it.
-                if(this.PageTitleGrid.Children.Count() >= 3)
+                if(rightIndex >= 0)
                 {
                     //清空
-                    this.PageTitleGrid.Children[2] = new StackLayout(); 
+                    this.PageTitleGrid.Children[rightIndex] = new StackLayout(); 
+                    Grid.SetColumn(this.PageTitleGrid.Children[rightIndex], 2);
                 }
             }
             else
@@ -236,9 +237,10 @@ namespace Winton.Core.Mobile
                     Orientation = StackOrientation.Horizontal,
                     Children = {this.CreatePageTitleRightLayout(rightButtons)}
                 };
-                if(this.PageTitleGrid.Children.Count() >= 3)
+                if(rightIndex >= 0)
                 {
-                    this.PageTitleGrid.Children[2] = rightStack;
+                    this.PageTitleGrid.Children[rightIndex] = rightStack;
+                    Grid.SetColumn(rightStack, 2);
                 }
                 else
                 {

@@ -147,7 +147,7 @@ namespace Winton.Core.Mobile
     /// <summary>
     /// Pkg的父類
     /// </summary>
-    public class CorePkgBase
+    public class CorePkgBase : ICorePkgBase
     {
         protected CoreAppService CoreApp { get { return CoreAppService.Instance; } }
         protected CoreThemeService CoreTheme { get { return CoreThemeService.Instance; } }
@@ -167,7 +167,7 @@ namespace Winton.Core.Mobile
          /// <summary>
         /// 創之前驗證流程(可能在pkg內需要不用驗證直接建立)
         /// </summary>
-        public virtual bool BeforeDelayCreate(PkgInputModel input)
+        public virtual async Task<bool> BeforeCreate(PkgInputModel input)
         {
             return true;
         }

@@ -102,7 +102,7 @@ namespace Winton.Core.Mobile
                     },
                 },
             };
-            CoreTheme.SetSize(layout, sizeWidth: 240, sizeHeight: 40);
+            CoreTheme.SetSize(layout, width: 240, height: 40);
 
             // ##有限制
             if (Options.DefaultNumber.Safe(0m) != 0)

@@ -48,7 +48,7 @@ namespace Winton.Core.Mobile
 
             //標題
             Label lblText = new Label() 
-                            { HorizontalOptions = LayoutOptions.StartAndExpand, HorizontalTextAlignment = TextAlignment.Start, VerticalOptions = LayoutOptions.Center, FontSize = CoreTheme.GetFontSize() , TextColor = CoreTheme.GetFontColor()
+                            { HorizontalOptions = LayoutOptions.StartAndExpand, HorizontalTextAlignment = TextAlignment.Start, VerticalOptions = LayoutOptions.Center, FontSize = CoreTheme.GetFontSize(16) , TextColor = CoreTheme.GetFontColor()
                             };
             lblText.SetBinding(Label.TextProperty, "Text");
             outerPanel.Children.Add(lblText);
@@ -78,7 +78,7 @@ namespace Winton.Core.Mobile
 
             //標題
             Label lblText = new Label() 
-                            { HorizontalOptions = LayoutOptions.StartAndExpand, HorizontalTextAlignment = TextAlignment.Start, VerticalOptions = LayoutOptions.Center, FontSize = CoreTheme.GetFontSize()
+                            { HorizontalOptions = LayoutOptions.StartAndExpand, HorizontalTextAlignment = TextAlignment.Start, VerticalOptions = LayoutOptions.Center, FontSize = CoreTheme.GetFontSize(16)
             };
             //Demo：台北市&台北市
             FormattedString formatStr = new FormattedString();

@@ -12,7 +12,7 @@ namespace Winton.Lanvivex.Model
     #region BaseModel
 
     [TableName("Wbwitgd")]
-    [KeyField("Itgd800")]
+    [KeyField("Itgd710,Itgd001,Itgd002")]
     [OrderBy("Itgd710,Itgd001,Itgd002")]
     public class WbwitgdBaseModel : LanvivexCustActiveRecord
     {

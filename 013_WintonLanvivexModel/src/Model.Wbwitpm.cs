@@ -12,7 +12,7 @@ namespace Winton.Lanvivex.Model
     #region BaseModel
 
     [TableName("Wbwitpm")]
-    [KeyField("Itpm800")]
+    [KeyField("Itpm001,Itpm002")]
     [OrderBy("Itpm001,Itpm002")]
     public class WbwitpmBaseModel : LanvivexCustActiveRecord
     {

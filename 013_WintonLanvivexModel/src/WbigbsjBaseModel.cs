@@ -8,14 +8,14 @@ namespace Winton.Lanvivex.Model
     /// <summary>
     /// WbigbsjBaseModel 的摘要描述
     /// </summary>
-    [Winton.Core.MicroOrm.KeyFieldAttribute("Gbsj005")]
+    [Winton.Core.MicroOrm.KeyFieldAttribute("Gbsj800")]
     [Winton.Core.MicroOrm.TableNameAttribute("Wbigbsj")]
-    [Winton.Core.MicroOrm.OrderByAttribute("Gbsj005")]
+    [Winton.Core.MicroOrm.OrderByAttribute("Gbsj800")]
     public class WbigbsjBaseModel : LanvivexActiveRecord, ICustTableSchema, ITableSchema, Winton.Apos.Model.ILanvivexTableSchema
     {
         /// <summary>
-        /// Builds WBIGBSJ. GBSJ001 is nullable and no primary key is declared. KeyFieldAttribute
-        /// names Gbsj005, which is not a column defined here.
+        /// Builds WBIGBSJ. GBSJ001 is nullable and no primary key is declared; the model is keyed
+        /// by the Guid GBSJ800.
         /// </summary>
         public DbTableSchema GetTableSchema()
         {

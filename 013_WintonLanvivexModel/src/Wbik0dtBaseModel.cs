@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.Interface;
 using Winton.Lanvivex.Resource;
 using Winton.Apos.Model;
 

@@ -1,5 +1,4 @@
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.Interface;
 using Winton.Lanvivex.Resource;
 
 namespace Winton.Lanvivex.Model

@@ -2,12 +2,11 @@ using System;
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Resource.Log;
 
 namespace Winton.Lanvivex.Model {
 	[TableName("Wbintrq")]
-	[KeyField("Ntrq005")]
-	[OrderBy("Ntrq005")]
+	[KeyField("Ntrq001,Ntrq002,Ntrq003")]
+	[OrderBy("Ntrq001,Ntrq002,Ntrq003")]
 	public class WbintrqBaseModel: LanvivexActiveRecord, ICustTableSchema {
 		#region TableSchema
 		/// <summary>

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Resource.Log;
 
 namespace Winton.Lanvivex.Model {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Resource.Log;
 
 namespace Winton.Lanvivex.Model {
 	[TableName("Wbipdlb")]

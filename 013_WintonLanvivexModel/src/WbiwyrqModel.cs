@@ -1,6 +1,5 @@
 using Winton.Core.MicroOrm;
 using Newtonsoft.Json;
-using Winton.Core.ModelUtils;
 using Winton.Core;
 
 // NBW模組代號為：大寫B + NBW模組編號

@@ -2,7 +2,6 @@ using System;
 using Winton.Core.MicroOrm;
 using Newtonsoft.Json;
 using Winton.Core;
-using Winton.Core.ModelUtils;
 using Winton.Apos.Model;
 
 // NBW模組代號為：大寫WB + NBW模組編號

@@ -9,7 +9,7 @@ namespace Winton.Lanvivex.Model
 
     //====================================================================
     /// <summary>批量叫貨倉存週轉銷售統計檔 WBWRQIT Base Model FOR ASP.NET</summary>
-    [TableName("Wbwrqid")]
+    [TableName("Wbwrqit")]
   [OrderBy("Rqit700,Rqit001,Rqit002")]
   public class WbwrqitBaseModel : LanvivexCustActiveRecord, ICustTableSchema
   {

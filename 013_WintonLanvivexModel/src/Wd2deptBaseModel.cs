@@ -147,22 +147,22 @@ namespace Winton.Lanvivex.Model
         [Column("Dept996")]
         [JsonProperty]
         [MaxStringLength(ValidateAt.Save, 20)]
-        public string CreatorId { get; set; }
+        public override string CreatorId { get; set; }
 
         [DisplayName("建立日期")]
         [Column("Dept997")]
         [JsonProperty]
-        public DateTime? CreateAt { get; set; }
+        public override DateTime? CreateAt { get; set; }
 
         [DisplayName("上次修改人員")]
         [Column("Dept998")]
         [JsonProperty]
         [MaxStringLength(ValidateAt.Save, 20)]
-        public string EditorId { get; set; }
+        public override string EditorId { get; set; }
 
         [DisplayName("上次修改日期")]
         [Column("Dept999")]
         [JsonProperty]
-        public DateTime? EditAt { get; set; }
+        public override DateTime? EditAt { get; set; }
     }
 }

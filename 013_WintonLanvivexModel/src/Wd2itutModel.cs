@@ -1,10 +1,8 @@
 namespace Winton.Lanvivex.Model {
   using System.ComponentModel.DataAnnotations; 
   using System.ComponentModel.DataAnnotations.Schema; 
-  using Winton.Core.MicroOrm.Cfg;
   using Winton.Core.MicroOrm;
   using Winton.Apos.Model; 
-  using Winton.Core.Base.Utils; 
   using Winton.Lanvivex.Resource; 
   using Newtonsoft.Json; 
   using static ModelMeta;

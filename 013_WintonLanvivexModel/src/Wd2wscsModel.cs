@@ -1,4 +1,3 @@
-using Winton.Lanvivex.Resource.Model;
 
 namespace Winton.Lanvivex.Model {
     /// <summary>

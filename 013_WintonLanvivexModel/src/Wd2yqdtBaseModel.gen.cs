@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Resource.Model;
 using Winton.Apos.Model;
 
 #nullable enable

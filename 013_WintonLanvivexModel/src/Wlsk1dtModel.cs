@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Winton.Apos.Model;
-using LANVIVEX = Winton.Lanvivex.Resource.Wlsk1dt;
 
 namespace Winton.Lanvivex.Model
 {

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.Attributes;
 using DisplayNameAttribute = Winton.Core.MicroOrm.DisplayNameAttribute;
 
 namespace Winton.Lanvivex.Model

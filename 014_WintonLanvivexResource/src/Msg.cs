@@ -81,8 +81,7 @@ namespace Winton.Lanvivex.Resource
 
         /// <summary>
         /// Culture is compared exactly against upper-case codes, so callers must pass e.g. "ZH-CN",
-        /// not "zh-cn". Any culture other than ZH-CN or EN-US that finds an index ends up
-        /// formatting an empty string.
+        /// not "zh-cn". Any culture other than ZH-CN or EN-US gets the source text.
         /// </summary>
         public static string GetForce(string culture, string value, params object[] args)
         {
@@ -121,6 +120,9 @@ namespace Winton.Lanvivex.Resource
                     {
                         str = value;
                     }
+                    break;
+                default:
+                    str = value;
                     break;
             }
             return Msg.GetFormat(str, args);

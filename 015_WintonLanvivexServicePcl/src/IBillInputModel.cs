@@ -1,4 +1,4 @@
-using Winton.Core; using Winton.Core.Base; using Winton.Core.MicroOrm; using Winton.Lanvivex.Resource; using Winton.Lanvivex.Service.Model; using Winton.Lanvivex.Service.Pcl.Function.SegInfo; using Winton.Lanvivex.Service.Pcl.ViewModel; using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Threading.Tasks;
+using Winton.Core; using Winton.Core.Base; using Winton.Core.MicroOrm; using Winton.Lanvivex.Resource; using Winton.Lanvivex.Service.Model; using Winton.Lanvivex.Service.Pcl.ViewModel; using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Threading.Tasks;
 
 namespace Winton.Lanvivex.Service.Pcl { public interface IBillInputModel<TMaster, TDetail> : IUserResponsed, IBillDataModel<TMaster, TDetail> where TDetail : IBillWbik1dt where TMaster : IBillWbik1mf { string K1mf100 { get; set; }
         /// <summary>
@@ -28,5 +28,19 @@ namespace Winton.Lanvivex.Service.Pcl { public interface IBillInputModel<TMaster
         /// is.
         /// </summary>
         ActiveRecordBase GetMasterModel();
+    }
+
+    /// <summary>
+    /// A bill input whose master is the plain Wbik1mf.
+    /// </summary>
+    public interface IBillInputModel<TDetail> : IBillInputModel<Wbik1mf, TDetail> where TDetail : IBillWbik1dt
+    {
+    }
+
+    /// <summary>
+    /// A bill input over the plain Wbik1mf and Wbik1dt.
+    /// </summary>
+    public interface IBillInputModel : IBillInputModel<Wbik1mf, Wbik1dt>
+    {
     }
 }

@@ -1,4 +1,4 @@
-using Winton.Core; using Winton.Core.Base; using Winton.Core.MicroOrm; using Winton.Lanvivex.Resource; using Winton.Lanvivex.Service.Pcl.Function.SegInfo; using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Threading.Tasks;
+using Winton.Core; using Winton.Core.Base; using Winton.Core.MicroOrm; using Winton.Lanvivex.Resource; using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Threading.Tasks;
 
 namespace Winton.Lanvivex.Service.Pcl { public interface IBillStatus { Boolean? K1mf006 { get; set; }
         /// <summary>

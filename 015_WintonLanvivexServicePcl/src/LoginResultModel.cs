@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Winton.Lanvivex.Model;
+using Wbp2001Todo = Winton.Lanvivex.Service.Pcl.ViewModel.Nbp2001.Nbp2001Todo;
 using Winton.Lanvivex.Service.Pcl.Model;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp2001;
 

@@ -17,7 +17,7 @@ namespace Com.Pelvotor.Pppay.Util
 	/// lookup through _members fails at run time.
 	/// </summary>
 	[Register ("com/pelvotor/pppay/util/CustomNumberPicker", DoNotGenerateAcw = true)]
-	public class CustomNumberPicker : LinearLayout, View.IOnClickListener, View.IOnFocusChangeListener, View.IOnLongClickListener, TextView.IOnEditorActionListener
+	public class CustomNumberPicker : LinearLayout, global::Android.Views.View.IOnClickListener, global::Android.Views.View.IOnFocusChangeListener, global::Android.Views.View.IOnLongClickListener, TextView.IOnEditorActionListener
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pelvotor/pppay/util/CustomNumberPicker", typeof (CustomNumberPicker));
 
@@ -192,12 +192,12 @@ namespace Com.Pelvotor.Pppay.Util
 		static void n_OnClick_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = Java.Lang.Object.GetObject<CustomNumberPicker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = Java.Lang.Object.GetObject<View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p0 = Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnClick (p0);
 		}
 
 		[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
-		public virtual unsafe void OnClick (View p0)
+		public virtual unsafe void OnClick (global::Android.Views.View p0)
 		{
 			const string __id = "onClick.(Landroid/view/View;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -248,12 +248,12 @@ namespace Com.Pelvotor.Pppay.Util
 		static void n_OnFocusChange_Landroid_view_View_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
 			var __this = Java.Lang.Object.GetObject<CustomNumberPicker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = Java.Lang.Object.GetObject<View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p0 = Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnFocusChange (p0, p1);
 		}
 
 		[Register ("onFocusChange", "(Landroid/view/View;Z)V", "GetOnFocusChange_Landroid_view_View_ZHandler")]
-		public virtual unsafe void OnFocusChange (View p0, bool p1)
+		public virtual unsafe void OnFocusChange (global::Android.Views.View p0, bool p1)
 		{
 			const string __id = "onFocusChange.(Landroid/view/View;Z)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -273,12 +273,12 @@ namespace Com.Pelvotor.Pppay.Util
 		static bool n_OnLongClick_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = Java.Lang.Object.GetObject<CustomNumberPicker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = Java.Lang.Object.GetObject<View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p0 = Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.OnLongClick (p0);
 		}
 
 		[Register ("onLongClick", "(Landroid/view/View;)Z", "GetOnLongClick_Landroid_view_View_Handler")]
-		public virtual unsafe bool OnLongClick (View p0)
+		public virtual unsafe bool OnLongClick (global::Android.Views.View p0)
 		{
 			const string __id = "onLongClick.(Landroid/view/View;)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];

@@ -5,6 +5,8 @@ using Winton.Core.App;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(LongPressView), typeof(LongPressViewRenderer))]
+
 namespace App.GarbeVel.Lanvivex.Droid.Renderer
 {
     /// <summary>
@@ -28,6 +30,25 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
         public Android.Views.GestureDetector Detector
         {
             get { return _detector; }
+        }
+
+        /// <summary>
+        /// The detector reports to a listener bound to the new element; touches are attached once.
+        /// </summary>
+        protected override void OnElementChanged(ElementChangedEventArgs<LongPressView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement == null)
+            {
+                return;
+            }
+            _listener = new CustomViewListener(e.NewElement);
+            _detector = new GestureDetector(Context, _listener);
+            if (e.OldElement == null)
+            {
+                Touch += HandleTouch;
+                GenericMotion += HandleGenericMotion;
+            }
         }
 
         void HandleTouch(object sender, Android.Views.View.TouchEventArgs e)

@@ -26,9 +26,9 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
                     switch (info.Type)
                     {
                         case ConnectivityType.Wifi:
-                            return NetworkStatusType.ReachableViaWiFiNetwork;
+                            return NetworkStatusType.Wifi;
                         case ConnectivityType.Mobile:
-                            return NetworkStatusType.ReachableViaCarrierDataNetwork;
+                            return NetworkStatusType.Mobile;
                     }
                 }
 

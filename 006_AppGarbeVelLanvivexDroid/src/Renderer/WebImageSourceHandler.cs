@@ -14,6 +14,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AndroidResource = Android.Resource;
 
+[assembly: ExportImageSourceHandler(typeof(WebImageSource), typeof(App.GarbeVel.Lanvivex.Droid.Renderer.WebImageSourceHandler))]
+
 namespace App.GarbeVel.Lanvivex.Droid.Renderer
 {
 	/// <summary>

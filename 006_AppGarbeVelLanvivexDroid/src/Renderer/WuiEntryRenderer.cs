@@ -12,6 +12,8 @@ using Android.Views.InputMethods;
 using Xamarin.Forms.PlatformConfiguration;
 using Android.Views;
 
+[assembly: ExportRenderer(typeof(WuiEntry), typeof(WuiEntryRenderer))]
+
 namespace App.GarbeVel.Lanvivex.Droid.Renderer
 {
     /// <summary>

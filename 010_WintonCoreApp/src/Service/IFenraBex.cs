@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using static Winton.Lanvivex.Service.Pcl.Function.FenraBex;
+using Winton.Lanvivex.Service.Pcl.Function.FenraBex;
 using Winton.Core.App.Service;
 
 namespace Winton.Core.App.Service

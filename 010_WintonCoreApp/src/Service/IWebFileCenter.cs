@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Threading.Tasks;
-using Winton.Core.Base.Service;
 
 namespace Winton.Core.App.Service
 {

@@ -1,4 +1,4 @@
-using Winton.Lanvivex.Service.Pcl.Function;
+using OnlinePay = Winton.Lanvivex.Service.Pcl.Function.OnlinePay;
 using System.Threading.Tasks;
 using Winton.Core.App.Service;
 

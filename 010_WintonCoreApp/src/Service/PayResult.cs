@@ -10,7 +10,6 @@ namespace Winton.Core.App.Service
     {
         public bool IsSuccess { get; set; }
         public string ErrMsg { get; set; }
-        public string Message { get; set; }
 
         [JsonProperty]
         public UserResponse UserResponse { get; set; }

@@ -153,9 +153,9 @@ namespace Winton.Core.MicroOrm
         /// Calling with no arguments binds to the parameterless constructor, so this one is used
         /// only with an explicit ValidateAt.
         /// </summary>
-        public RequiredFieldAttribute( ValidateAt validateTime = ValidateAt.AllTheTime)
+        public RequiredFieldAttribute( ValidateAt at = ValidateAt.AllTheTime)
         {
-            ValidateTime = validateTime;
+            ValidateTime = at;
             IsAllowEmpty = false;
         }
         public RequiredFieldAttribute(bool isAllowEmpty , ValidateAt validateTime = ValidateAt.AllTheTime)
@@ -178,6 +178,11 @@ namespace Winton.Core.MicroOrm
         {
             StringLength = length;
             ValidateTime = validateTime;
+        }
+        public MaxStringLengthAttribute( int maxStringLength, ValidateAt validateAt = ValidateAt.AllTheTime )
+        {
+            StringLength = maxStringLength;
+            ValidateTime = validateAt;
         }
         public MaxStringLengthAttribute( ValidateAt validateTime , string lengthType )
         {

@@ -38,13 +38,27 @@ namespace Winton.Core.MicroOrm
         /// Scale comes from the registered scale type rather than a fixed number, so Scale is set
         /// to 0 here and replaced on every read.
         /// </summary>
-        public DecimalPrecisionAttribute(string scaleType, int precision = 26, ValidateAt validateTime = ValidateAt.AllTheTime)
+        public DecimalPrecisionAttribute(string scaleType, int precision = 26, ValidateAt validateAt = ValidateAt.AllTheTime, object min = null)
         {
             Precision = precision;
             Scale = 0;
             ScaleType = scaleType;
-            ValidateTime = validateTime;
+            ValidateTime = validateAt;
+            Min = min == null ? (decimal?)null : System.Convert.ToDecimal(min);
         }
+
+        /// <summary>
+        /// The scale comes from the setting named by precisionField, the precision falls back to defaultPrecision.
+        /// </summary>
+        public DecimalPrecisionAttribute(ValidateAt at, string precisionField, int defaultPrecision)
+            : this(precisionField, defaultPrecision, at)
+        {
+        }
+
+        /// <summary>
+        /// Lowest value allowed; null for none.
+        /// </summary>
+        public decimal? Min { get; set; }
 
         /// <summary>
         /// How many effective figures does the current number have?

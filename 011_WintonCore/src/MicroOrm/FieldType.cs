@@ -1,7 +1,5 @@
 using Winton.Core;
-using ServiceStack;
 using Newtonsoft.Json.Linq;
-using Winton.Core.Extension;
 
 namespace Winton.Core.MicroOrm
 {

@@ -1,5 +1,3 @@
-using ServiceStack;
-using ServiceStack.OrmLite;
 using System.Collections.Generic;
 
 namespace Winton.Core.MicroOrm

@@ -15,18 +15,25 @@ namespace Winton.Core.MicroOrm
         {
             Value = value;
             ValidateTime = validateTime;
+            IsAllowEqualToValue = true;
         }
 
         public MaxIntValueAttribute(ValidateAt validateTime, bool isEqualable, int value)
         {
             Value = value;
             ValidateTime = validateTime;
+            IsAllowEqualToValue = isEqualable;
         }
 
         /// <summary>
         /// Validation criteria
         /// </summary>
         public int Value { get; set; }
+
+        /// <summary>
+        /// Is Allow Equal To x
+        /// </summary>
+        public bool IsAllowEqualToValue { get; set; }
 
         /// <summary>
         /// When should inspection

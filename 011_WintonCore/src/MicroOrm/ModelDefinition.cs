@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Winton.Core;
-using Winton.Core.Extension;
 
 namespace Winton.Core.MicroOrm
 {

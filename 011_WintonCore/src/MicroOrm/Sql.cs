@@ -251,8 +251,10 @@ namespace Winton.Core.MicroOrm
         sb.Append(sqlAppend);
 
       }
+      // An empty node (a skipped Where) passes its own left side on, so the clauses around it
+      // still merge.
       if (_rhs != null)
-        _rhs.Build(sb, args, this, root);
+        _rhs.Build(sb, args, String.IsNullOrEmpty(_sql) ? lhs : this, root);
     }
 
     // Append a WHERE clause with arguments

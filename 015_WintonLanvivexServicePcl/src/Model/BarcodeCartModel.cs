@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Linq; using Newtonsoft.Json; using Winton.Apos.Service.Pcl; using Winton.Core; using Winton.Core.MicroOrm; using Winton.Lanvivex.Model; using Winton.Lanvivex.Service.Model; using Winton.Lanvivex.Service.Pcl.Function.SegInfo; using Winton.Lanvivex.Service.Pcl.ViewModel;
+using System; using System.Collections.Generic; using System.Linq; using Newtonsoft.Json; using Winton.Apos.Service.Pcl; using Winton.Core; using Winton.Core.MicroOrm; using Winton.Lanvivex.Model; using Winton.Lanvivex.Service.Model; using Winton.Lanvivex.Service.Pcl.ViewModel;
 
 namespace Winton.Lanvivex.Service.Pcl.Model { public class BarcodeCartModel { public string Name { get; set; }
 

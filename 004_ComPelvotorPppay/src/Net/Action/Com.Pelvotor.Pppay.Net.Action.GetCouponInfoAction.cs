@@ -41,7 +41,7 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public GetCouponInfoAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GetCouponInfoAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass activated from Java already has a handle by the time this base
 			// constructor runs, so creating a second Java instance here would orphan the first.
@@ -354,7 +354,7 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Response () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Response () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same reason as the outer constructor: a handle that already exists means Java
 				// created this peer first, and a second instance must not be made.
@@ -439,7 +439,7 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 			}
 #pragma warning restore 0169
 
-			public override string ErrorCode {
+			public override unsafe string ErrorCode {
 				[Register ("getErrorCode", "()Ljava/lang/String;", "GetGetErrorCodeHandler")]
 				get {
 					// A virtual call, so a Java subclass that overrides getErrorCode is used; this
@@ -448,14 +448,14 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 				}
 			}
 
-			public override string ErrorMsg {
+			public override unsafe string ErrorMsg {
 				[Register ("getErrorMsg", "()Ljava/lang/String;", "GetGetErrorMsgHandler")]
 				get {
 					return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getErrorMsg.()Ljava/lang/String;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
-			public override bool HasError {
+			public override unsafe bool HasError {
 				[Register ("hasError", "()Z", "GetHasErrorHandler")]
 				get {
 					// Reaches Java hasError(); whatever rule decides it lives in the Java class.

@@ -37,7 +37,7 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public GetIdVerifySmsCodeAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GetIdVerifySmsCodeAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass created from the Java side already has its handle, so no second Java
 			// object is made.
@@ -128,7 +128,7 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Response () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Response () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A handle that already exists means Java made this peer, so no new instance is
 				// created.
@@ -205,7 +205,7 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 			}
 #pragma warning restore 0169
 
-			public override string ErrorCode {
+			public override unsafe string ErrorCode {
 				[Register ("getErrorCode", "()Ljava/lang/String;", "GetGetErrorCodeHandler")]
 				get {
 					// Calls the virtual getErrorCode() method, not the errCode field, so an
@@ -214,14 +214,14 @@ namespace Com.Pelvotor.Pppay.Net.Action {
 				}
 			}
 
-			public override string ErrorMsg {
+			public override unsafe string ErrorMsg {
 				[Register ("getErrorMsg", "()Ljava/lang/String;", "GetGetErrorMsgHandler")]
 				get {
 					return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getErrorMsg.()Ljava/lang/String;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
-			public override bool HasError {
+			public override unsafe bool HasError {
 				[Register ("hasError", "()Z", "GetHasErrorHandler")]
 				get {
 					return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasError.()Z", this, null);

@@ -56,7 +56,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
         }
 
         [Register(".ctor", "()V", "")]
-        public SaveTrustDeviceAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SaveTrustDeviceAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass may already have created the Java object; returning avoids a second peer.
             if (Handle != IntPtr.Zero)

@@ -71,7 +71,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
             }
 
             [Register(".ctor", "()V", "")]
-            public Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A derived managed type may already have created the Java peer before this body
                 // runs, so creating another would leak and replace it.
@@ -110,7 +110,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return JNIEnv.NewString(self.ErrorCode);
             }
 
-            public override string ErrorCode
+            public override unsafe string ErrorCode
             {
                 [Register("getErrorCode", "()Ljava/lang/String;", "GetGetErrorCodeHandler")]
                 get
@@ -136,7 +136,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return JNIEnv.NewString(self.ErrorMsg);
             }
 
-            public override string ErrorMsg
+            public override unsafe string ErrorMsg
             {
                 [Register("getErrorMsg", "()Ljava/lang/String;", "GetGetErrorMsgHandler")]
                 get
@@ -160,7 +160,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return self.HasError;
             }
 
-            public override bool HasError
+            public override unsafe bool HasError
             {
                 [Register("hasError", "()Z", "GetHasErrorHandler")]
                 get

@@ -55,7 +55,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
         }
 
         [Register(".ctor", "()V", "")]
-        public SetUserFreePasswordThreshold() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SetUserFreePasswordThreshold() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Prevents creating a second Java object when a subclass already made one.
             if (Handle != IntPtr.Zero)

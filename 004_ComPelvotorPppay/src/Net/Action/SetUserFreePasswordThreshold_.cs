@@ -67,7 +67,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
 			}
 
 			[Register(".ctor", "()V", "")]
-			public Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creation when a subclass constructor has already set the Java peer.
 				if (Handle != IntPtr.Zero)
@@ -99,7 +99,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
 				return JNIEnv.NewString(self.ErrorCode);
 			}
 
-			public override string ErrorCode
+			public override unsafe string ErrorCode
 			{
 				[Register("getErrorCode", "()Ljava/lang/String;", "GetGetErrorCodeHandler")]
 				get
@@ -125,7 +125,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
 				return JNIEnv.NewString(self.ErrorMsg);
 			}
 
-			public override string ErrorMsg
+			public override unsafe string ErrorMsg
 			{
 				[Register("getErrorMsg", "()Ljava/lang/String;", "GetGetErrorMsgHandler")]
 				get
@@ -149,7 +149,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
 				return self.HasError;
 			}
 
-			public override bool HasError
+			public override unsafe bool HasError
 			{
 				[Register("hasError", "()Z", "GetHasErrorHandler")]
 				get

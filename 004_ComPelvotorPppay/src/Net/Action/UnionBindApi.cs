@@ -42,7 +42,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public GetPosStringCodeAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GetPosStringCodeAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or the runtime may already have bound a Java peer before this body runs;
             // creating a second instance here would leave the first one orphaned.
@@ -199,7 +199,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
             }
 
             [global::Android.Runtime.Register(".ctor", "()V", "")]
-            public Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -231,7 +231,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return JNIEnv.NewString(__this.ErrorCode);
             }
 
-            public override string ErrorCode
+            public override unsafe string ErrorCode
             {
                 [global::Android.Runtime.Register("getErrorCode", "()Ljava/lang/String;", "GetGetErrorCodeHandler")]
                 get
@@ -256,7 +256,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return JNIEnv.NewString(__this.ErrorMsg);
             }
 
-            public override string ErrorMsg
+            public override unsafe string ErrorMsg
             {
                 [global::Android.Runtime.Register("getErrorMsg", "()Ljava/lang/String;", "GetGetErrorMsgHandler")]
                 get
@@ -282,7 +282,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return __this.HasError;
             }
 
-            public override bool HasError
+            public override unsafe bool HasError
             {
                 [global::Android.Runtime.Register("hasError", "()Z", "GetHasErrorHandler")]
                 get
@@ -328,7 +328,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public GetInstallInfoAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GetInstallInfoAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
@@ -481,7 +481,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
             }
 
             [global::Android.Runtime.Register(".ctor", "()V", "")]
-            public Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -506,7 +506,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return JNIEnv.NewString(__this.ErrorCode);
             }
 
-            public override string ErrorCode
+            public override unsafe string ErrorCode
             {
                 [global::Android.Runtime.Register("getErrorCode", "()Ljava/lang/String;", "GetGetErrorCodeHandler")]
                 get
@@ -531,7 +531,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return JNIEnv.NewString(__this.ErrorMsg);
             }
 
-            public override string ErrorMsg
+            public override unsafe string ErrorMsg
             {
                 [global::Android.Runtime.Register("getErrorMsg", "()Ljava/lang/String;", "GetGetErrorMsgHandler")]
                 get
@@ -554,7 +554,7 @@ namespace Com.Pelvotor.Pppay.Net.Action
                 return __this.HasError;
             }
 
-            public override bool HasError
+            public override unsafe bool HasError
             {
                 [global::Android.Runtime.Register("hasError", "()Z", "GetHasErrorHandler")]
                 get

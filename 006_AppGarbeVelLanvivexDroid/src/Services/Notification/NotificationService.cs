@@ -13,7 +13,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using Winton.Core.App;
-using Winton.Core.App.Messages;
 using Xamarin.Forms.Internals;
 using Com.Galvorio.Agconnect.Config;
 using Android;

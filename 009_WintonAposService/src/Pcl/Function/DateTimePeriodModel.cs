@@ -1,7 +1,6 @@
 namespace Winton.Apos.Service.Pcl.Function {
     using Winton.Apos.Model;
     using Winton.Core.MicroOrm;
-    using Winton.Core.Model;
     using System;
 
     public class DateTimePeriodModel {

@@ -1,6 +1,5 @@
 namespace Winton.Apos.Service.Pcl.Function {
     using Winton.Core.MicroOrm;
-    using Winton.Core.Model;
     using Winton.Apos.Model;
 
     /// <summary>

@@ -10,6 +10,12 @@ namespace Winton.Lanvivex.Service.Pcl.Function.FenraBex
         Qmf = 2,
         Uac = 3,
         Wap = 4,
-        Torroren = 5
+        Torroren = 5,
+        /// <summary>
+        /// Channels of the unified pay SDK that the app sends as "01", "02" and "03".
+        /// </summary>
+        OnlyDanTiao,
+        YinLianPass,
+        AliPayWechatPay
     }
 }

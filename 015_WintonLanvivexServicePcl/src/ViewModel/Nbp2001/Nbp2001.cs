@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using Newtonsoft.Json;
 using Winton.Apos.Model;
-using Winton.Apos.Utility.Pcl;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Winton.Apos.Model;
 using Winton.Apos.Service.Pcl;
-using Winton.Apos.Service.Pcl.MicroOrm;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
@@ -1112,7 +1111,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Nbp3008
     /// <summary>
     /// 緊急通知單 - 撥貨站商品的庫存
     /// </summary>
-    public class Nbp3008LotModel : LanvivexActiveRecord, IReportOnePageModel
+    public class Nbp3008LotModel : Winton.Lanvivex.Model.LanvivexActiveRecord, IReportOnePageModel
     {
         /// <summary>
         /// 批號

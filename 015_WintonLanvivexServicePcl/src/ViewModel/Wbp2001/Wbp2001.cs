@@ -1,10 +1,10 @@
 using System.Collections.ObjectModel;
 using Newtonsoft.Json;
 using Winton.Apos.Model;
-using Winton.Apos.Utility.Pcl;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
+using Wbp2001Todo = Winton.Lanvivex.Service.Pcl.ViewModel.Nbp2001.Nbp2001Todo;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp2001
 {

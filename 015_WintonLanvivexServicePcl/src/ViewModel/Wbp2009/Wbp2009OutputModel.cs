@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Winton.Apos.Model;
-using Winton.Apos.Model.Dao.Pcl;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 

@@ -1,5 +1,4 @@
 using Winton.Apos.Model;
-using Winton.Apos.ModelProperty.Dao.Pcl;
 using Winton.Lanvivex.Service.Model;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp2010

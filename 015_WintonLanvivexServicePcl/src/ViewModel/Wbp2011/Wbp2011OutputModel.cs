@@ -6,7 +6,6 @@ using Winton.Apos.Service.Pcl;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
-using Winton.Lanvivex.Resource.Def;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp2011
 {

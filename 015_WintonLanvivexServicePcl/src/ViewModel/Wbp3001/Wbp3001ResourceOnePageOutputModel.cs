@@ -1,6 +1,7 @@
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001
 {
     using Winton.Core;
+    using Winton.Core.MicroOrm;
 
     /// <summary>
     /// Bundles the resource, the filter used for the page, and one page of results for a single

@@ -2,10 +2,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001
 {
     using Newtonsoft.Json;
     using Winton.Core;
-    using Winton.Core.Extensions;
     using Winton.Core.MicroOrm;
-    using Winton.Core.Service.Attribute;
-    using Winton.Core.Service.Model;
     using Winton.Lanvivex.Model;
 
     /// <summary>

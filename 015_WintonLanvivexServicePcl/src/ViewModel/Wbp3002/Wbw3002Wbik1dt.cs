@@ -9,7 +9,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3002
     /// <summary>
     /// 銷貨單明細
     /// </summary>
-    public class Wbw3002Wbik1dt : Model.Wbik1dt, IBillWbik1dt
+    public class Wbw3002Wbik1dt : Winton.Lanvivex.Service.Model.Wbik1dt, IBillWbik1dt
     {
         /// <summary>
         /// Each explicit IBillWbik1dt member reads and writes the inherited base property, so code

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.Cache;
 using Winton.Lanvivex.Service.Model;
 using System.Collections.Generic;
 

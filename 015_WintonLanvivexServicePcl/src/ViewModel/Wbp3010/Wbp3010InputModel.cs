@@ -1,5 +1,4 @@
 using Winton.Core.MicroOrm;
-using Winton.Core.MicroOrm.Cache;
 using Winton.Lanvivex.Service.Model;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3010

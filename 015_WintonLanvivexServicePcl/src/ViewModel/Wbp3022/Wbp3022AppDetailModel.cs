@@ -11,7 +11,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3022
     /// members, so code that holds the interface reads and writes the same storage as code that
     /// holds the class.
     /// </summary>
-    public class Wbp3022AppDetailModel : Service.Model.Wbik1dt, IBillWbik1dt
+    public class Wbp3022AppDetailModel : Winton.Lanvivex.Service.Model.Wbik1dt, IBillWbik1dt
     {
         [JsonProperty]
         public string Itpm014 { get; set; }

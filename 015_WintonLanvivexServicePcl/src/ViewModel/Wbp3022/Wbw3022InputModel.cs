@@ -6,7 +6,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3022
     /// Input for the order page. K1mf001 and K1mf122 come alongside the bill, separate from the
     /// header object.
     /// </summary>
-    public class Wbw3022InputModel : BillInputModel<Model.Wbik1mf, Wbw3022Wbik1dt>
+    public class Wbw3022InputModel : BillInputModel<Winton.Lanvivex.Service.Model.Wbik1mf, Wbw3022Wbik1dt>
     {
         public List<string> TempDetails { get; set; }
 

@@ -6,7 +6,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3022
     /// <summary>
     /// Output model for the order page. Editing is allowed unless the service clears IsEditable.
     /// </summary>
-    public class Wbw3022OutputModel : BillOutputModel<Model.Wbik1mf, Wbw3022Wbik1dt>
+    public class Wbw3022OutputModel : BillOutputModel<Winton.Lanvivex.Service.Model.Wbik1mf, Wbw3022Wbik1dt>
     {
         [JsonProperty]
         public bool IsEditable { get; set; } = true;

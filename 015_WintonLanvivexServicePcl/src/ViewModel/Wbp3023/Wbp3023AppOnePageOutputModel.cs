@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Winton.Apos.Service.ViewModel;
 using Winton.Core;
 using Winton.Lanvivex.Resource;
 using Winton.Lanvivex.Service.Pcl.ViewModel;

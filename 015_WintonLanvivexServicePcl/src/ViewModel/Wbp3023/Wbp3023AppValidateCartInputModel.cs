@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Winton.Apos.Base.Datasource;
 using Winton.Lanvivex.Service.Pcl.ViewModel;
 using Winton.Lanvivex.Service.Model;
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using Winton.Apos.Base.Datasource;
 using Winton.Lanvivex.Service.Model;
 using Winton.Lanvivex.Service.Pcl.ViewModel;
 

@@ -1,6 +1,4 @@
 using Winton.Core;
-using Winton.Lanvivex.Service.Form;
-using Winton.Lanvivex.Service.Form.Bill3040;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3040
 {

@@ -42,7 +42,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3040
         /// 税别
         /// </summary>
         [JsonProperty]
-        [DisplayName("稅別")]
+        [Winton.Core.MicroOrm.DisplayName("稅別")]
         public string K1dt301Name
         {
             // Same notify-on-set pattern as the other line-item models. The DisplayName attribute

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Winton.Lanvivex.Model;
-using Winton.Lanvivex.Service.Pcl.Master;
 using Winton.Lanvivex2.Service.Form.Bill3045;
 using Newtonsoft.Json;
 using Winton.Lanvivex.Service.Model;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Service.Form;
-using Winton.Lanvivex2.Service.Model.Bill3045;
 using Winton.Lanvivex.Service.Model;
 using Winton.Core;
 using Winton.Lanvivex.Model;

@@ -11,7 +11,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3047
     /// This is a line model for export. It carries extra string and quantity columns and also
     /// exposes the base fields through IBillWbik1dt.
     /// </summary>
-    public class Wbw3047ExportModel : Model.Wbik1dt, IBillWbik1dt
+    public class Wbw3047ExportModel : Winton.Lanvivex.Service.Model.Wbik1dt, IBillWbik1dt
     {
         /// <summary>
         /// This is a string form of K1dt201 held separately from the numeric value. Setting it

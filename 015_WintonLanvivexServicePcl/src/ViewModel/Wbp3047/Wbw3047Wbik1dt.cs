@@ -4,7 +4,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3047
     /// This adds a row number and three category fields to the line. Note that K0it011 holds
     /// category three, while K0it012 and K0it013 hold categories one and two.
     /// </summary>
-    public class Wbw3047Wbik1dt : Model.Wbik1dt
+    public class Wbw3047Wbik1dt : Winton.Lanvivex.Service.Model.Wbik1dt
     {
         public int? Row { get; set; }
 

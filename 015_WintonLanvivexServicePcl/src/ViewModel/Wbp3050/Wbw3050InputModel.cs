@@ -5,6 +5,7 @@ using System;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Newtonsoft.Json;
+using Winton.Lanvivex.Service.Pcl.Service.Wbp.Wbp3050;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3050
 {

@@ -7,7 +7,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3050
     /// inherited property of the same name, so callers holding the interface see exactly the state
     /// of the base model. Nothing is stored twice.
     /// </summary>
-    public class Wbw3050Wbik1mf : Model.Wbik1mf, IBillWbik1mf
+    public class Wbw3050Wbik1mf : Winton.Lanvivex.Service.Model.Wbik1mf, IBillWbik1mf
     {
         /// <summary>
         /// Explicit implementations are reachable only through an IBillWbik1mf reference. Code

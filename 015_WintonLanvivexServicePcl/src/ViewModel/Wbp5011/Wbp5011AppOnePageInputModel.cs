@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Core.Mvvm.Model;
 using Winton.Lanvivex.Model;
 using Winton.Lanvivex.Service.Model;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Winton.Core;
-using Winton.Core.Mvvm.Model;
 using Newtonsoft.Json;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5011

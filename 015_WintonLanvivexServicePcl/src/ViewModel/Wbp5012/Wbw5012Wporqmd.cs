@@ -1,5 +1,4 @@
 using Winton.Core.MicroOrm;
-using Winton.Core.Mvvm.Model;
 using Winton.Lanvivex.Model;
 using Newtonsoft.Json;
 

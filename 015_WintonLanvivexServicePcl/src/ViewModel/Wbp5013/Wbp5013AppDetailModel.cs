@@ -1,5 +1,4 @@
 using Winton.Core.MicroOrm;
-using Winton.Core.Mvvm.Model;
 using Newtonsoft.Json;
 using Winton.Apos.Model;
 

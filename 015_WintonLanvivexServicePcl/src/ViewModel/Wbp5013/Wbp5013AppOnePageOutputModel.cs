@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Winton.Core;
-using Winton.Core.Mvvm.Model;
+using Winton.Core.MicroOrm;
 using Newtonsoft.Json;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5013

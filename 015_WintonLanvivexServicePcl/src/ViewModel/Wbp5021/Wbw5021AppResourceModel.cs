@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using Winton.Apos.Service;
 using Winton.Apos.Service.Pcl;
 using Winton.Core;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Interface;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5021;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5021;
 

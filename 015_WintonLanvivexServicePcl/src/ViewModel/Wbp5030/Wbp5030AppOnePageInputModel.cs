@@ -4,10 +4,8 @@ using Winton.Apos.Service;
 using Winton.Apos.Service.Pcl;
 using Winton.Core;
 using Winton.Lanvivex.Model;
-using Winton.Lanvivex.Model.Interface;
 using Winton.Lanvivex.Resource;
 using Winton.Lanvivex.Service.Model;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Interface;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5030;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5030;
 
@@ -248,13 +246,14 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5030
         }
 
         /// <summary>
-        /// List.Find returns null when no column has the field, so that null is still added.
+        /// Adds the non-fixed column with this field; a field the user did not choose adds nothing.
         /// Non-fixed fields not named in the calls above are left out of the result.
         /// </summary>
         private void ReAddElement(string field, List<ClientGridColumn> columns)
         {
             var element = this.NonfixedFields.Find(x => x.Field == field);
-            columns.Add(element);
+            if (element != null)
+                columns.Add(element);
         }
     }
 }

@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Winton.Apos.Service.Pcl.Model.LayoutManager.Link;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw15;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw17;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw23;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw32;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw34;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbw3045
 {

@@ -4,7 +4,6 @@ using Winton.Apos.Model;
 using Winton.Apos.Service;
 using Winton.Apos.Service.Pcl;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Interface;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5021
 {

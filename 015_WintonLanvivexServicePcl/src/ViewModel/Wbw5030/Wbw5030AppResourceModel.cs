@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Winton.Core;
 using Winton.Lanvivex.Resource;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Interface;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5030;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5030

@@ -4,7 +4,6 @@ using Winton.Apos.Service.Pcl;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Interface;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5030
 {

@@ -68,7 +68,7 @@ namespace Org.Dom4j.IO
                 // The temporary local reference is deleted in finally even if the assignment
                 // throws. The Java field keeps its own reference to the object, so deleting ours
                 // does not clear the field.
-                local_value = JNIEnv.ToLocalJniHandle(value); try { this._members.InstanceFields.SetValue("cdataText.Ljava/lang/StringBuffer;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
+                local_value = JNIEnv.ToLocalJniHandle(value); try { _members.InstanceFields.SetValue("cdataText.Ljava/lang/StringBuffer;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
             }
         }
 
@@ -99,7 +99,7 @@ namespace Org.Dom4j.IO
             }
             set
             {
-                IntPtr local_value = JNIEnv.ToLocalJniHandle(value); try { this._members.InstanceFields.SetValue("documentFactory.Lorg/dom4j/dom/DOMDocumentFactory;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); } }
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value); try { _members.InstanceFields.SetValue("documentFactory.Lorg/dom4j/dom/DOMDocumentFactory;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); } }
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.dom4j.io']/class[@name='DOMSAXContentHandler']/field[@name='insideCDATASection']"
@@ -124,11 +124,11 @@ namespace Org.Dom4j.IO
             get
             {
                 // Wrapped as the interface type. The object behind it stays the Java one.
-                return global::Java.Lang.Object.GetObject<global::Org.Xml.Sax.ILocator>(this._members.InstanceFields.GetObjectValue("locator.Lorg/xml/sax/Locator;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Org.Xml.Sax.ILocator>(_members.InstanceFields.GetObjectValue("locator.Lorg/xml/sax/Locator;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
-                IntPtr local_value = JNIEnv.ToLocalJniHandle(value); try { this._members.InstanceFields.SetValue("locator.Lorg/xml/sax/Locator;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value); try { _members.InstanceFields.SetValue("locator.Lorg/xml/sax/Locator;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
             }
         }
 
@@ -142,7 +142,7 @@ namespace Org.Dom4j.IO
             }
             set
             {
-                IntPtr local_value = JNIEnv.ToLocalJniHandle(value); try { this._members.InstanceFields.SetValue("namespaceStack.Lorg/dom4j/tree/NamespaceStack;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value); try { _members.InstanceFields.SetValue("namespaceStack.Lorg/dom4j/tree/NamespaceStack;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
             }
         }
 
@@ -157,7 +157,7 @@ namespace Org.Dom4j.IO
             set
             {
                 IntPtr local_value;
-                local_value = JNIEnv.ToLocalJniHandle(value); try { this._members.InstanceFields.SetValue("textBuffer.Ljava/lang/StringBuffer;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
+                local_value = JNIEnv.ToLocalJniHandle(value); try { _members.InstanceFields.SetValue("textBuffer.Ljava/lang/StringBuffer;", this, new JniObjectReference(local_value)); } finally { JNIEnv.DeleteLocalRef(local_value); }
             }
         }
 
@@ -168,11 +168,11 @@ namespace Org.Dom4j.IO
             get
             {
                 // Same direct field access as InsideCDATASection.
-                return this._members.InstanceFields.GetBooleanValue("textInTextBuffer.Z", this);
+                return _members.InstanceFields.GetBooleanValue("textInTextBuffer.Z", this);
             }
             set
             {
-                this._members.InstanceFields.SetValue("textInTextBuffer.Z", this, value);
+                _members.InstanceFields.SetValue("textInTextBuffer.Z", this, value);
             }
         }
 
@@ -323,7 +323,7 @@ namespace Org.Dom4j.IO
             {
                 // Each read crosses into Java, so nothing is cached on the managed side. The
                 // returned local reference is handed to the wrapper, which releases it.
-                return GetObject<Org.W3c.Dom.IDocument>(this._members.InstanceMethods.InvokeVirtualObjectMethod("getDocument.()Lorg/w3c/dom/Document;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Org.W3c.Dom.IDocument>(_members.InstanceMethods.InvokeVirtualObjectMethod("getDocument.()Lorg/w3c/dom/Document;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -362,7 +362,7 @@ namespace Org.Dom4j.IO
             [Register("getElementStack", "()Lorg/dom4j/io/ElementStack;", "GetGetElementStackHandler")]
             get
             {
-                return GetObject<Org.Dom4j.IO.ElementStack>(this._members.InstanceMethods.InvokeVirtualObjectMethod("getElementStack.()Lorg/dom4j/io/ElementStack;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Org.Dom4j.IO.ElementStack>(_members.InstanceMethods.InvokeVirtualObjectMethod("getElementStack.()Lorg/dom4j/io/ElementStack;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("setElementStack", "(Lorg/dom4j/io/ElementStack;)V", "GetSetElementStack_Lorg_dom4j_io_ElementStack_Handler")]
@@ -418,7 +418,7 @@ namespace Org.Dom4j.IO
             [Register("getEntityResolver", "()Lorg/xml/sax/EntityResolver;", "GetGetEntityResolverHandler")]
             get
             {
-                return GetObject<Org.Xml.Sax.IEntityResolver>(this._members.InstanceMethods.InvokeVirtualObjectMethod("getEntityResolver.()Lorg/xml/sax/EntityResolver;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Org.Xml.Sax.IEntityResolver>(_members.InstanceMethods.InvokeVirtualObjectMethod("getEntityResolver.()Lorg/xml/sax/EntityResolver;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("setEntityResolver", "(Lorg/xml/sax/EntityResolver;)V", "GetSetEntityResolver_Lorg_xml_sax_EntityResolver_Handler")]
@@ -523,7 +523,7 @@ namespace Org.Dom4j.IO
             [Register("getInputSource", "()Lorg/xml/sax/InputSource;", "GetGetInputSourceHandler")]
             get
             {
-                return GetObject<Org.Xml.Sax.InputSource>(this._members.InstanceMethods.InvokeVirtualObjectMethod("getInputSource.()Lorg/xml/sax/InputSource;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Org.Xml.Sax.InputSource>(_members.InstanceMethods.InvokeVirtualObjectMethod("getInputSource.()Lorg/xml/sax/InputSource;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("setInputSource", "(Lorg/xml/sax/InputSource;)V", "GetSetInputSource_Lorg_xml_sax_InputSource_Handler")]

@@ -104,7 +104,7 @@ namespace Org.Dom4j.Tree {
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Dom4j.DocumentFactory DocumentFactory {
+		public virtual unsafe global::Org.Dom4j.DocumentFactory DocumentFactory {
 			[Register ("getDocumentFactory", "()Lorg/dom4j/DocumentFactory;", "GetGetDocumentFactoryHandler")]
 			get {
 				const string __id = "getDocumentFactory.()Lorg/dom4j/DocumentFactory;";
@@ -131,7 +131,7 @@ namespace Org.Dom4j.Tree {
 		}
 #pragma warning restore 0169
 
-		public virtual bool HasContent {
+		public virtual unsafe bool HasContent {
 			[Register ("hasContent", "()Z", "GetHasContentHandler")]
 			get {
 				const string __id = "hasContent.()Z";
@@ -156,7 +156,7 @@ namespace Org.Dom4j.Tree {
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsReadOnly {
+		public virtual unsafe bool IsReadOnly {
 			[Register ("isReadOnly", "()Z", "GetIsReadOnlyHandler")]
 			get {
 				const string __id = "isReadOnly.()Z";
@@ -244,7 +244,7 @@ namespace Org.Dom4j.Tree {
 		}
 #pragma warning restore 0169
 
-		public virtual short NodeType {
+		public virtual unsafe short NodeType {
 			[Register ("getNodeType", "()S", "GetGetNodeTypeHandler")]
 			get {
 				const string __id = "getNodeType.()S";

@@ -5,13 +5,6 @@ using Java.Interop;
 using Java.Lang;
 
 namespace Org.Jaxen.Expr {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LiteralExpr']"
-	[Register ("org/jaxen/expr/LiteralExpr", "", "Org.Jaxen.Expr.ILiteralExprInvoker")]
-	internal partial interface ILiteralExpr : global::Java.Lang.IObject, global::Org.Jaxen.Expr.IExpr {
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LiteralExpr']/method[@name='getLiteral' and count(parameter)=0]"
-		[Register ("getLiteral", "()Ljava/lang/String;", "GetGetLiteralHandler:Org.Jaxen.Expr.ILiteralExprInvoker, App.Binding.ZaldaRia.Android")]
-		string Literal { get; }
-	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LiteralExpr']"
 	[global::Android.Runtime.Register ("org/jaxen/expr/LiteralExpr", DoNotGenerateAcw=true)]

@@ -7,23 +7,6 @@ using Java.Lang;
 
 namespace Org.Jaxen.Expr {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LocationPath']"
-	[Register ("org/jaxen/expr/LocationPath", "", "Org.Jaxen.Expr.ILocationPathInvoker")]
-	internal partial interface ILocationPath : global::Java.Lang.IObject, global::Org.Jaxen.Expr.IExpr {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LocationPath']/method[@name='isAbsolute' and count(parameter)=0]"
-		[Register ("isAbsolute", "()Z", "GetIsAbsoluteHandler:Org.Jaxen.Expr.ILocationPathInvoker, App.Binding.ZaldaRia.Android")]
-		bool IsAbsolute { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LocationPath']/method[@name='getSteps' and count(parameter)=0]"
-		[Register ("getSteps", "()Ljava/util/List;", "GetGetStepsHandler:Org.Jaxen.Expr.ILocationPathInvoker, App.Binding.ZaldaRia.Android")]
-		global::System.Collections.IList Steps { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LocationPath']/method[@name='addStep' and count(parameter)=1 and parameter[1][@type='org.jaxen.expr.Step']]"
-		[Register ("addStep", "(Lorg/jaxen/expr/Step;)V", "GetAddStep_Lorg_jaxen_expr_Step_Handler:Org.Jaxen.Expr.ILocationPathInvoker, App.Binding.ZaldaRia.Android")]
-		void AddStep (global::Org.Jaxen.Expr.IStep p0);
-
-	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.jaxen.expr']/interface[@name='LocationPath']"
 	[global::Android.Runtime.Register ("org/jaxen/expr/LocationPath", DoNotGenerateAcw=true)]

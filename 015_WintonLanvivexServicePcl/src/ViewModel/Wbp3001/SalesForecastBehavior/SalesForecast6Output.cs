@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Winton.Apos.Service.Pcl.Function;
+using Winton.Core;
 using Winton.Lanvivex.Service.Pcl.Function;
 using Winton.Lanvivex.Service.Pcl.ViewModel;
 

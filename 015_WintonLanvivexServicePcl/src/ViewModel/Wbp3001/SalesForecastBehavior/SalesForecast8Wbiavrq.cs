@@ -3,10 +3,8 @@ using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Service.Pcl.Model;
 using Winton.Apos.Service.Pcl.Function;
 using Winton.Lanvivex.Service.Pcl.Function;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw106;
 using Winton.Lanvivex.Model;
 using Winton.Apos.Service.Pcl.Model;
-using static Winton.Lanvivex.Service.Pcl.Model.WinappsConstant;
 using Newtonsoft.Json;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001.SalesForecastBehavior

@@ -4,7 +4,6 @@ using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Service.Pcl.Model;
 using Winton.Apos.Service.Pcl.Function;
 using Winton.Lanvivex.Service.Pcl.Function;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw106;
 using Winton.Lanvivex.Model;
 using Winton.Lanvivex.Resource;
 using Winton.Apos.Service.Pcl.Model;

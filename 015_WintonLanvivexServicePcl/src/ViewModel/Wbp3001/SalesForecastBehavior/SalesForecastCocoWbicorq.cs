@@ -4,7 +4,6 @@ using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Service.Pcl.Model;
 using Newtonsoft.Json;
-using static Winton.Lanvivex.Service.Pcl.Model.WinappsConstant;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001.SalesForecastBehavior
 {

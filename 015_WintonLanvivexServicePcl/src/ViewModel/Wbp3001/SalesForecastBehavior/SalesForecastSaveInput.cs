@@ -4,7 +4,6 @@ using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
 using Winton.Lanvivex.Service.Pcl.Function;
 using Winton.Lanvivex.Service.Pcl.Model;
-using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw613;
 using Newtonsoft.Json;
 
 namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001.SalesForecastBehavior

@@ -109,7 +109,7 @@ namespace Com.Brirarex.Cbframework.Templatemanager {
 		/// This looks like a property, but every read is a static Java method call, not a field
 		/// read. That is why Register sits on the getter.
 		/// </summary>
-		public static int ResourceCheckState {
+		public static unsafe int ResourceCheckState {
 			[Register ("getResourceCheckState", "()I", "")]
 			get {
 				const string __id = "getResourceCheckState.()I";
@@ -125,7 +125,7 @@ namespace Com.Brirarex.Cbframework.Templatemanager {
 		/// <summary>
 		/// Like ResourceCheckState, every read makes a new static call.
 		/// </summary>
-		public static int ResourceManifestUpdateState {
+		public static unsafe int ResourceManifestUpdateState {
 			[Register ("getResourceManifestUpdateState", "()I", "")]
 			get {
 				const string __id = "getResourceManifestUpdateState.()I";

@@ -40,7 +40,7 @@ namespace Com.Torroren.Openbank.Framwork
 		protected CBFrameConst (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CBFrameConst () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CBFrameConst () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is non-zero only when the Java side is already creating this object, and a
 			// second Java instance must not be made then.

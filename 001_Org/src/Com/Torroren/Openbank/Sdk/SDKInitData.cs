@@ -48,7 +48,7 @@ namespace Com.Torroren.Openbank.Sdk
 		protected SDKInitData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public SDKInitData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKInitData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is non-zero only when the Java side is already building this object and has
 			// attached it to this wrapper. Creating a second Java object then would leave two Java

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using Winton.Apos.Service.Pcl.Function.SharedCode;
 using Winton.Lanvivex2.Service.Function;
 using System;
-using Winton.Apos.Service.Pcl.Function.LanvivexBillService;
+using Winton.Apos.Service.Pcl.Function;
 
 namespace Winton.Lanvivex.Service.Model
 {

@@ -1,6 +1,5 @@
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Lang;
 using Winton.Lanvivex.Service.Pcl;
 using Winton.Lanvivex.Model;
 using System;

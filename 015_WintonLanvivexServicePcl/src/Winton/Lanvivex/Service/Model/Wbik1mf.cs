@@ -291,15 +291,15 @@ SELECT " + columns + @"
             // K1MF000.
             if (K1mf000.IsNullOrTrimEmpty())
             {
-                throw new WException(WExceptionEnum.WhenException, Msg.Get("沒有作業別代號！"));
+                throw new WException(WExceptionEnum.WhenException.Business, Msg.Get("沒有作業別代號！"));
             }
             if (K1mf800.IsNullOrTrimEmpty())
             {
-                throw new WException(WExceptionEnum.WhenException, Msg.Get("沒有K1MF800！"));
+                throw new WException(WExceptionEnum.WhenException.Business, Msg.Get("沒有K1MF800！"));
             }
             if (userId.IsNullOrTrimEmpty())
             {
-                throw new WException(WExceptionEnum.WhenException, Msg.Get("沒有使用者代號！"));
+                throw new WException(WExceptionEnum.WhenException.Business, Msg.Get("沒有使用者代號！"));
             }
 
             var now = DateTime.Now;
@@ -512,7 +512,7 @@ SELECT CASE WHEN EXISTS
             }
             catch (System.Exception ex)
             {
-                throw new WException(WExceptionEnum.WhenException, Msg.Get("總部正在收單或服務器處於忙碌狀態，不能編輯！"), ex);
+                throw new WException(WExceptionEnum.WhenException.Business, Msg.Get("總部正在收單或服務器處於忙碌狀態，不能編輯！"), ex);
             }
             return Db.ExecuteScalar<bool>(@"
 SELECT CASE WHEN EXISTS

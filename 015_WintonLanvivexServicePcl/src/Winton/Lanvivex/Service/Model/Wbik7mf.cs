@@ -4,7 +4,7 @@ using System.Linq;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
-using Winton.Apos.Service.Pcl.Function.LanvivexBillService;
+using Winton.Apos.Service.Pcl.Function;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001;
 using Winton.Lanvivex2.Service.Function;
 using Newtonsoft.Json;

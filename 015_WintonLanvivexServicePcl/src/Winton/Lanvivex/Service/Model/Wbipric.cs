@@ -4,7 +4,7 @@ using System.Linq;
 using Winton.Core;
 using Winton.Core.MicroOrm;
 using Winton.Lanvivex.Model;
-using Winton.Apos.Service.Pcl.Function.LanvivexBillService;
+using Winton.Apos.Service.Pcl.Function;
 
 namespace Winton.Lanvivex.Service.Model
 {

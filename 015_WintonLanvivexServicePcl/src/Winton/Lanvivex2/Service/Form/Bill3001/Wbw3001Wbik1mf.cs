@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Winton.Apos.Service.Pcl.Function.LanvivexBillService;
+using Winton.Apos.Service.Pcl.Function;
 using Winton.Core;
 using Winton.Core.MicroOrm;
-using Winton.Lanvivex.Const;
 using Winton.Lanvivex.Model;
 using Winton.Lanvivex.Service.Model;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001;

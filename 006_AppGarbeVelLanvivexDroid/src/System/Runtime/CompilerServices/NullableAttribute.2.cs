@@ -1,0 +1,7 @@
+namespace System.Runtime.CompilerServices
+{
+    sealed partial class NullableAttribute
+    {
+        public readonly byte[] NullableFlags;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Winton.Core
+{
+    /// <summary>
+    /// Marks a table schema that lives in the customer database.
+    /// </summary>
+    public interface ICustTableSchema : ITableSchema
+    {
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
+using Winton.Core.App;
+using Winton.Core.Base;
+using Winton.Lanvivex.Service.Pcl;
+using Xunit;
+
+namespace Winton.Core.Mobile.Tests
+{
+    public class Ask : IUserResponsed
+    {
+        public string Q { get; set; }
+        public List<string> UserResponsed { get; set; }
+    }
+
+    public class Reply : IUserResponse
+    {
+        public string Name { get; set; }
+        public UserResponse UserResponse { get; set; }
+    }
+
+    /// <summary>A server on 127.0.0.1 with a free port; each request is answered by Answer.</summary>
+    sealed class LoopbackServer : IDisposable
+    {
+        readonly HttpListener listener = new HttpListener();
+        public readonly List<(string Path, JObject Body)> Requests = new List<(string, JObject)>();
+        public Func<JObject, object> Answer;
+        public Action OnRequest;
+        public string Address { get; }
+
+        public LoopbackServer()
+        {
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            var port = ((IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            Address = "http://127.0.0.1:" + port;
+            listener.Prefixes.Add(Address + "/");
+            listener.Start();
+            Task.Run(Serve);
+        }
+
+        async Task Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = await listener.GetContextAsync(); } catch { return; }
+                var text = new StreamReader(context.Request.InputStream).ReadToEnd();
+                var body = text.Length > 0 ? JObject.Parse(text) : null;
+                lock (Requests) Requests.Add((context.Request.Url.AbsolutePath, body));
+                OnRequest?.Invoke();
+                var bytes = Encoding.UTF8.GetBytes(JObject.FromObject(Answer(body)).ToString());
+                context.Response.ContentType = "application/json";
+                await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        public void Dispose() => listener.Close();
+    }
+
+    /// <summary>Job 3: CoreRemoteHttp with its loading popup, alerts, 401, 426 and the prompt loop.</summary>
+    public class RemoteHttpTests : IDisposable
+    {
+        readonly LoopbackServer server = new LoopbackServer();
+        readonly List<string> loggedOut = new List<string>();
+        readonly CoreRemoteHttp http;
+
+        public RemoteHttpTests()
+        {
+            Host.Start(new CoreAppInitialOption
+            {
+                GoLogout = async () => loggedOut.Add("logout"),
+                PreventUpgradeApis = () => new List<string> { "Quiet/Check" },
+            });
+            http = new CoreRemoteHttp(server.Address, "api");
+        }
+
+        public void Dispose() => server.Dispose();
+
+        RemoteHttpOptions<Reply> Options(string url = "/Order/Save") => new RemoteHttpOptions<Reply> { Url = url, Param = new Ask { Q = "x" } };
+
+        [Fact]
+        public async Task Post_shows_loading_and_returns_the_model()
+        {
+            var loadingSeen = false;
+            server.OnRequest = () => loadingSeen = Host.Popups.OfType<CoreLoadingPage>().Any();
+            server.Answer = body => new { Data = new { Name = "saved " + body["Q"] } };
+            var (result, model) = await http.PostAsync(Options());
+            Assert.True(result.IsContinue);
+            Assert.Equal("saved x", model.Name);
+            Assert.Equal("/api/Order/Save", server.Requests.Single().Path);
+            Assert.True(loadingSeen);
+            Assert.Empty(Host.Popups);
+        }
+
+        [Fact]
+        public async Task Server_errors_are_alerted()
+        {
+            server.Answer = body => new { Errors = new[] { "no stock", "no price" } };
+            var call = http.PostAsync(Options());
+            var alert = await Host.Popup<CoreAlertPage>();
+            Host.Tap(alert, "no stock\r\nno price");
+            var (result, model) = await call;
+            Assert.False(result.IsContinue);
+            Assert.Null(model);
+        }
+
+        [Fact]
+        public async Task Status_401_alerts_the_login_message_and_stops()
+        {
+            server.Answer = body => new { Status = "401", Data = new { Message = "please log in" } };
+            var call = http.PostAsync(Options());
+            Host.Tap(await Host.Popup<CoreAlertPage>(), "please log in");
+            var (result, model) = await call;
+            Assert.False(result.IsContinue);
+            Assert.Empty(loggedOut);
+        }
+
+        [Fact]
+        public async Task Status_426_logs_out_and_alerts()
+        {
+            server.Answer = body => new { Status = "426", Data = new { Status = (int)TokenLoginResult.ResponseStatus.Expired, Message = "session ended" } };
+            var (result, _) = await http.PostAsync(Options());
+            Assert.False(result.IsContinue);
+            Host.Tap(await Host.Popup<CoreAlertPage>(), "session ended");
+            Assert.Equal(new[] { "logout" }, loggedOut);
+        }
+
+        [Fact]
+        public async Task Status_426_need_upgrade_asks_to_update_and_declining_logs_out()
+        {
+            server.Answer = body => new { Status = "426", Data = new { Status = (int)TokenLoginResult.ResponseStatus.NeedUpgrade, Message = "new version", AppUrl = server.Address + "/app.apk" } };
+            await http.PostAsync(Options());
+            var confirm = await Host.Popup<CoreConfirmPage>();
+            Host.Label(confirm, "new version");
+            Host.Tap(confirm, TranslateCore.取消);
+            await Host.Until(() => loggedOut.Count == 1);
+        }
+
+        [Fact]
+        public async Task Status_426_of_a_prevented_api_is_ignored()
+        {
+            server.Answer = body => new { Status = "426", Data = new { Status = (int)TokenLoginResult.ResponseStatus.Expired, Message = "x" } };
+            var (result, _) = await http.PostAsync(Options("Quiet/Check"));
+            await Task.Delay(100);
+            Assert.False(result.IsContinue);
+            Assert.Empty(loggedOut);
+            Assert.Empty(Host.Popups);
+        }
+
+        [Fact]
+        public async Task Status_426_before_Init_does_not_throw()
+        {
+            CoreAppService.Instance.Init(null);
+            await CoreAppService.Instance.OnHttpCustomStatus("Order/Save", new Winton.Core.JsonResponseModel
+            {
+                Status = "426",
+                Data = JObject.FromObject(new { Status = (int)TokenLoginResult.ResponseStatus.Expired })
+            });
+            Assert.Empty(Host.Popups);
+        }
+
+        [Fact]
+        public async Task Confirm_prompt_is_answered_and_the_request_sent_again()
+        {
+            server.Answer = body => body["UserResponsed"]?.ToObject<List<string>>()?.Contains("STOCK_1") == true
+                ? new { Data = new { Name = "done" } }
+                : (object)new { Data = new { UserResponse = UserResponse.NewConfirm("stock low, save?", "STOCK") } };
+            var options = Options();
+            var call = http.PostAsync(options);
+            var confirm = await Host.Popup<CoreConfirmPage>();
+            Host.Label(confirm, "stock low, save?");
+            Host.Tap(confirm, TranslateCore.確定);
+            var (result, model) = await call;
+            Assert.True(result.IsContinue);
+            Assert.Equal("done", model.Name);
+            Assert.Equal(2, server.Requests.Count);
+            Assert.Null(options.Param.UserResponsed);
+        }
+
+        [Fact]
+        public async Task Pick_one_prompt_sends_the_picked_value()
+        {
+            server.Answer = body => body["UserResponsed"] is JArray answers
+                ? new { Data = new { Name = string.Join(",", answers) } }
+                : (object)new { Data = new { UserResponse = UserResponse.NewPickOne("which?", "SHOP", new List<TextValueModel> { new TextValueModel("A", "1"), new TextValueModel("B", "2") }) } };
+            var call = http.PostAsync(Options());
+            var selector = await Host.Popup<CoreSelectorPage>();
+            Host.Find<Xamarin.Forms.ListView>(selector).NotifyRowTapped(1, null);
+            var (result, model) = await call;
+            Assert.Equal("SHOP_2", model.Name);
+        }
+
+        [Fact]
+        public async Task Declined_confirm_prompt_stops_with_its_flag()
+        {
+            server.Answer = body => new { Data = new { UserResponse = UserResponse.NewConfirm("sure?", "SURE") } };
+            var call = http.PostAsync(Options());
+            Host.Tap(await Host.Popup<CoreConfirmPage>(), TranslateCore.取消);
+            var (result, _) = await call;
+            Assert.False(result.IsContinue);
+            Assert.Equal("SURE", result.NotContinueFlag);
+            Assert.Single(server.Requests);
+        }
+    }
+}

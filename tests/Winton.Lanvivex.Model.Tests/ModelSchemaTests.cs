@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Winton.Apos.Model;
+using Winton.Core;
+using Winton.Core.MicroOrm;
+using Winton.Lanvivex.Model;
+using Xunit;
+
+namespace Winton.Lanvivex.Model.Tests
+{
+    /// <summary>
+    /// Walks every model of 008 and 013: the schemas they describe and the mapping attributes
+    /// that an IDataBase reads.
+    /// </summary>
+    public class ModelSchemaTests
+    {
+        static IEnumerable<Type> ModelTypes()
+        {
+            return typeof(AdmpassModel).Assembly.GetTypes()
+                .Concat(typeof(Wd2deptModel).Assembly.GetTypes())
+                .Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters);
+        }
+
+        static IEnumerable<Type> SchemaTypes()
+        {
+            return ModelTypes().Where(t => typeof(ITableSchema).IsAssignableFrom(t)
+                && t.GetConstructor(Type.EmptyTypes) != null);
+        }
+
+        static List<string> Names(string list)
+        {
+            return list.Split(',').Select(s => s.Trim().Split(' ')[0].ToUpperInvariant()).ToList();
+        }
+
+        [Fact]
+        public void EverySchemaGivesCreateSqlOverItsOwnColumns()
+        {
+            var faults = new List<string>();
+            int count = 0;
+            foreach (var type in SchemaTypes())
+            {
+                var schema = ((ITableSchema)Activator.CreateInstance(type)).GetTableSchema();
+                count++;
+                var columns = schema.ColumnDefs.Keys.Select(k => k.ToUpperInvariant()).ToHashSet();
+                var sql = schema.GetCreateTableSql("");
+                if (columns.Count == 0 || !sql.StartsWith("CREATE TABLE " + schema.TableName + " (")
+                    || sql.TrimEnd().EndsWith(",\r\n)") || !sql.TrimEnd().EndsWith(")"))
+                    faults.Add(type.Name + ": bad CREATE");
+                foreach (var index in schema.IndexDefs.Values)
+                    foreach (var key in Names(index.Index_Keys))
+                        if (!columns.Contains(key))
+                            faults.Add(type.Name + ": index " + index.Index_Name + " names " + key);
+                var table = type.GetCustomAttributes<TableNameAttribute>(true).FirstOrDefault();
+                if (table != null && !string.Equals(table.Value, schema.TableName, StringComparison.OrdinalIgnoreCase))
+                    faults.Add(type.Name + ": TableName " + table.Value + " vs schema " + schema.TableName);
+            }
+            Assert.True(count > 90, "schemas found: " + count);
+            Assert.Empty(faults);
+        }
+
+        /// <summary>
+        /// Key and sort names must be mapped properties, or columns of the model's own schema
+        /// (identity keys such as WProgramLog.Id have no property).
+        /// </summary>
+        [Fact]
+        public void KeyFieldAndOrderByNameKnownColumns()
+        {
+            var faults = new List<string>();
+            foreach (var type in ModelTypes())
+            {
+                var props = type.GetProperties().Select(p => p.Name.ToUpperInvariant()).ToHashSet();
+                if (typeof(ITableSchema).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null)
+                    props.UnionWith(((ITableSchema)Activator.CreateInstance(type)).GetTableSchema()
+                        .ColumnDefs.Keys.Select(k => k.ToUpperInvariant()));
+                var key = type.GetCustomAttributes<KeyFieldAttribute>(true).FirstOrDefault();
+                if (key != null)
+                    foreach (var name in key.Value)
+                        if (!props.Contains(name.ToUpperInvariant()))
+                            faults.Add(type.Name + ": KeyField " + name);
+                var order = type.GetCustomAttributes<OrderByAttribute>(true).FirstOrDefault();
+                if (order != null)
+                    foreach (var name in Names(order.Value))
+                        if (!props.Contains(name))
+                            faults.Add(type.Name + ": OrderBy " + name);
+            }
+            Assert.True(faults.Count == 0, string.Join("\n", faults));
+        }
+    }
+}
