@@ -125,9 +125,13 @@ namespace App.GarbeVel.Lanvivex.Droid
             // Essentials gets every permission result first, whatever the request code.
             Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            // The camera and open-file requests go on only when granted: a refusal would otherwise start
+            // the camera without the permission, or ask for storage again without end.
+            bool granted = System.Array.TrueForAll(grantResults, r => r == Android.Content.PM.Permission.Granted);
             if (requestCode == AFTER_REQUEST_CAMERA_PERMISSION)
             {
-                CameraProvider.AfterGrantCameraPermission();
+                if (granted)
+                    CameraProvider.AfterGrantCameraPermission();
                 return;
             }
             else if (requestCode == AFTER_BQCODE_REQUEST_CAMERA_PERMISSION)
@@ -138,7 +142,8 @@ namespace App.GarbeVel.Lanvivex.Droid
             }
             else if (requestCode == AFTER_REQUEST_OPEN_FILE_PERMISSION)
             {
-                OpenFileProvider.DoOpenFile();
+                if (granted)
+                    OpenFileProvider.DoOpenFile();
                 return;
             }
 

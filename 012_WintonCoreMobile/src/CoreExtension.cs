@@ -91,15 +91,4 @@ namespace Winton.Core.Mobile
             return new DateTime(self.Year, self.Month, DateTime.DaysInMonth(self.Year, self.Month));
         }
     }
-
-    public static class BindableObjectExtension
-    {
-        /// <summary>
-        /// SetBinding with a converter parameter
-        /// </summary>
-        public static void SetBinding(this BindableObject self, BindableProperty targetProperty, string path, BindingMode mode = BindingMode.Default, IValueConverter converter = null, object converterParameter = null)
-        {
-            self.SetBinding(targetProperty, new Binding(path, mode, converter, converterParameter));
-        }
-    }
 }

@@ -55,7 +55,7 @@ namespace Winton.Core.Mobile
 
             Image imageIsSelected = new Image() { HorizontalOptions = LayoutOptions.End, VerticalOptions = LayoutOptions.Center, };
             // IsSelected is shown as an icon name through ImageIsSelectedConverter.
-            imageIsSelected.SetBinding(Image.SourceProperty, "IsSelected", mode: BindingMode.TwoWay, converter: new ImageIsSelectedConverter(), converterParameter: null);
+            imageIsSelected.SetBinding(Image.SourceProperty, "IsSelected", mode: BindingMode.OneWay, converter: new ImageIsSelectedConverter());
             outerPanel.Children.Add(imageIsSelected);
 
             View = outerPanel;
@@ -94,7 +94,7 @@ namespace Winton.Core.Mobile
             outerPanel.Children.Add(lblText);
 
             Image imageIsSelected = new Image() { HorizontalOptions = LayoutOptions.End, VerticalOptions = LayoutOptions.Center, };
-            imageIsSelected.SetBinding(Image.SourceProperty, "IsSelected", mode: BindingMode.TwoWay, converter: new ImageIsSelectedConverter(), converterParameter: null);
+            imageIsSelected.SetBinding(Image.SourceProperty, "IsSelected", mode: BindingMode.OneWay, converter: new ImageIsSelectedConverter());
             outerPanel.Children.Add(imageIsSelected);
 
             View = outerPanel;

@@ -7,7 +7,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Mono.Android.Host;
+using Android.Host;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
+using System.IO;
+using Android.Host;
 using System.Linq;
 using System.Threading.Tasks;
 using Winton.Core.App;
@@ -174,7 +175,7 @@ namespace Winton.Core.Mobile.Tests
         [Fact]
         public void Selector_row_shows_its_selection_icon()
         {
-            // SetBinding(..., converterParameter:) binds IsSelected to the icon.
+            // The icon follows IsSelected one way; two-way, Forms would call the converter's ConvertBack, which throws.
             var row = new MobileTextValueModel { Text = "a", Value = "1" };
             var cell = new CoreSelectorCell { BindingContext = row };
             var icon = Host.Find<Image>(cell.View);
@@ -252,24 +253,36 @@ namespace Winton.Core.Mobile.Tests
         [Fact]
         public async Task DownloadFile_shows_progress_until_done()
         {
-            Host.Platform.DownloadError = null;
-            var result = App.DownloadFile("http://127.0.0.1/a.pdf", "/tmp/a.pdf");
+            using var server = new LoopbackServer { Answer = body => new byte[] { 1, 2, 3 } };
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            var result = App.DownloadFile(server.Address + "/a.pdf", file);
             await Host.Popup<CoreDownloadFilePage>();
             Assert.True(await result);
-            Assert.Contains("download http://127.0.0.1/a.pdf /tmp/a.pdf", Host.Platform.Calls);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(file));
             Assert.Empty(Host.Popups);
+            File.Delete(file);
         }
 
         [Fact]
         public async Task DownloadFile_failure_is_alerted()
         {
-            Host.Platform.DownloadError = new Exception("disk full");
-            var result = App.DownloadFile("http://127.0.0.1/a.pdf", "/tmp/a.pdf");
+            using var server = new LoopbackServer { Answer = body => 404 };
+            var result = App.DownloadFile(server.Address + "/a.pdf", Path.Combine(Path.GetTempPath(), "a.pdf"));
             var alert = await Host.Popup<CoreAlertPage>();
-            Host.Tap(alert, "disk full");
+            Host.Tap(Host.All(alert).OfType<Label>().Single(l => l.Text.Contains("404")));
             Assert.False(await result);
             Assert.Empty(Host.Popups);
-            Host.Platform.DownloadError = null;
+        }
+
+        [Fact]
+        public async Task Back_button_answers_the_top_popup()
+        {
+            var result = App.Confirm("leave?");
+            await Host.Popup<CoreConfirmPage>();
+            AndroidHost.PressBack();
+            Assert.False(await result);
+            Assert.Empty(Host.Popups);
+            Assert.Same(Host.Main, AndroidHost.TopActivity);
         }
     }
 }

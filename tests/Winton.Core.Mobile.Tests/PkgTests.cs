@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Android.Content.PM;
 using FFImageLoading.Svg.Forms;
 using Winton.Core.App;
 using Xamarin.Forms;
@@ -80,20 +81,21 @@ namespace Winton.Core.Mobile.Tests
             Assert.False(NavigationPage.GetHasNavigationBar(page));
             Assert.False(page.On<iOS>().UsingSafeArea());
             Assert.Equal(Color.Blue, ((NavigationPage)Application.Current.MainPage).BarBackgroundColor);
-            Assert.Equal(new[] { "statusbar " + Color.Red.ToHex() }, Host.Platform.Calls);
+            Assert.Equal(unchecked((int)0xFFFF0000), Host.Main.Window.StatusBarColor);
 
             await App.BackPage();
             Assert.Same(Host.Root, Host.Stack.Last());
         }
 
         [Theory]
-        [InlineData(WScreenOrientation.Portrait, "portrait")]
-        [InlineData(WScreenOrientation.Landscape, "landscape")]
-        public async Task Page_orientation_reaches_the_platform(WScreenOrientation orientation, string call)
+        [InlineData(WScreenOrientation.Portrait, ScreenOrientation.Portrait)]
+        [InlineData(WScreenOrientation.Landscape, ScreenOrientation.Landscape)]
+        public async Task Page_orientation_reaches_the_platform(WScreenOrientation orientation, ScreenOrientation expected)
         {
+            Host.Main.RequestedOrientation = ScreenOrientation.Unspecified;
             var page = new TestPage { Config = new PkgPageDisplayConfig { ScreenOrientation = orientation } };
             await App.NextPage(page);
-            Assert.Equal(new[] { call }, Host.Platform.Calls);
+            Assert.Equal(expected, Host.Main.RequestedOrientation);
             Assert.True(page.On<iOS>().UsingSafeArea());
         }
 

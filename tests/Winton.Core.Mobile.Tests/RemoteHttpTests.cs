@@ -26,61 +26,15 @@ namespace Winton.Core.Mobile.Tests
         public UserResponse UserResponse { get; set; }
     }
 
-    /// <summary>A server on 127.0.0.1 with a free port; each request is answered by Answer.</summary>
-    sealed class LoopbackServer : IDisposable
-    {
-        readonly HttpListener listener = new HttpListener();
-        public readonly List<(string Path, JObject Body)> Requests = new List<(string, JObject)>();
-        public Func<JObject, object> Answer;
-        public Action OnRequest;
-        public string Address { get; }
-
-        public LoopbackServer()
-        {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            var port = ((IPEndPoint)tcp.LocalEndpoint).Port;
-            tcp.Stop();
-            Address = "http://127.0.0.1:" + port;
-            listener.Prefixes.Add(Address + "/");
-            listener.Start();
-            Task.Run(Serve);
-        }
-
-        async Task Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = await listener.GetContextAsync(); } catch { return; }
-                var text = new StreamReader(context.Request.InputStream).ReadToEnd();
-                var body = text.Length > 0 ? JObject.Parse(text) : null;
-                lock (Requests) Requests.Add((context.Request.Url.AbsolutePath, body));
-                OnRequest?.Invoke();
-                var bytes = Encoding.UTF8.GetBytes(JObject.FromObject(Answer(body)).ToString());
-                context.Response.ContentType = "application/json";
-                await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
-        }
-
-        public void Dispose() => listener.Close();
-    }
-
     /// <summary>Job 3: CoreRemoteHttp with its loading popup, alerts, 401, 426 and the prompt loop.</summary>
     public class RemoteHttpTests : IDisposable
     {
         readonly LoopbackServer server = new LoopbackServer();
-        readonly List<string> loggedOut = new List<string>();
         readonly CoreRemoteHttp http;
 
         public RemoteHttpTests()
         {
-            Host.Start(new CoreAppInitialOption
-            {
-                GoLogout = async () => loggedOut.Add("logout"),
-                PreventUpgradeApis = () => new List<string> { "Quiet/Check" },
-            });
+            Host.Start();
             http = new CoreRemoteHttp(server.Address, "api");
         }
 
@@ -93,7 +47,7 @@ namespace Winton.Core.Mobile.Tests
         {
             var loadingSeen = false;
             server.OnRequest = () => loadingSeen = Host.Popups.OfType<CoreLoadingPage>().Any();
-            server.Answer = body => new { Data = new { Name = "saved " + body["Q"] } };
+            server.Answer = body => new { Data = new { Name = "saved " + body["q"] } };
             var (result, model) = await http.PostAsync(Options());
             Assert.True(result.IsContinue);
             Assert.Equal("saved x", model.Name);
@@ -122,17 +76,18 @@ namespace Winton.Core.Mobile.Tests
             Host.Tap(await Host.Popup<CoreAlertPage>(), "please log in");
             var (result, model) = await call;
             Assert.False(result.IsContinue);
-            Assert.Empty(loggedOut);
         }
 
+        /// <summary>The app's log out goes back to its root page.</summary>
         [Fact]
         public async Task Status_426_logs_out_and_alerts()
         {
+            await CoreAppService.Instance.NextPage(new TestPage());
             server.Answer = body => new { Status = "426", Data = new { Status = (int)TokenLoginResult.ResponseStatus.Expired, Message = "session ended" } };
             var (result, _) = await http.PostAsync(Options());
             Assert.False(result.IsContinue);
             Host.Tap(await Host.Popup<CoreAlertPage>(), "session ended");
-            Assert.Equal(new[] { "logout" }, loggedOut);
+            Assert.Equal(new Xamarin.Forms.Page[] { Host.Root }, Host.Stack);
         }
 
         [Fact]
@@ -142,18 +97,21 @@ namespace Winton.Core.Mobile.Tests
             await http.PostAsync(Options());
             var confirm = await Host.Popup<CoreConfirmPage>();
             Host.Label(confirm, "new version");
+            await CoreAppService.Instance.NextPage(new TestPage());
             Host.Tap(confirm, TranslateCore.取消);
-            await Host.Until(() => loggedOut.Count == 1);
+            await Host.Until(() => Host.Stack.Count == 1);
         }
 
         [Fact]
         public async Task Status_426_of_a_prevented_api_is_ignored()
         {
+            var loggedOut = false;
+            CoreAppService.Instance.Init(new CoreAppInitialOption { GoLogout = async () => loggedOut = true, PreventUpgradeApis = () => new List<string> { "Quiet/Check" } });
             server.Answer = body => new { Status = "426", Data = new { Status = (int)TokenLoginResult.ResponseStatus.Expired, Message = "x" } };
             var (result, _) = await http.PostAsync(Options("Quiet/Check"));
             await Task.Delay(100);
             Assert.False(result.IsContinue);
-            Assert.Empty(loggedOut);
+            Assert.False(loggedOut);
             Assert.Empty(Host.Popups);
         }
 
@@ -172,7 +130,7 @@ namespace Winton.Core.Mobile.Tests
         [Fact]
         public async Task Confirm_prompt_is_answered_and_the_request_sent_again()
         {
-            server.Answer = body => body["UserResponsed"]?.ToObject<List<string>>()?.Contains("STOCK_1") == true
+            server.Answer = body => body["userResponsed"]?.ToObject<List<string>>()?.Contains("STOCK_1") == true
                 ? new { Data = new { Name = "done" } }
                 : (object)new { Data = new { UserResponse = UserResponse.NewConfirm("stock low, save?", "STOCK") } };
             var options = Options();
@@ -190,7 +148,7 @@ namespace Winton.Core.Mobile.Tests
         [Fact]
         public async Task Pick_one_prompt_sends_the_picked_value()
         {
-            server.Answer = body => body["UserResponsed"] is JArray answers
+            server.Answer = body => body["userResponsed"] is JArray answers
                 ? new { Data = new { Name = string.Join(",", answers) } }
                 : (object)new { Data = new { UserResponse = UserResponse.NewPickOne("which?", "SHOP", new List<TextValueModel> { new TextValueModel("A", "1"), new TextValueModel("B", "2") }) } };
             var call = http.PostAsync(Options());

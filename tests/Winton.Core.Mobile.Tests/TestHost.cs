@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
+using Android.Host;
+using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
-using Winton.Core.App;
-using Winton.Core.App.Service;
 using Xamarin.Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -14,36 +18,48 @@ using Xamarin.Forms;
 namespace Winton.Core.Mobile.Tests
 {
     /// <summary>
-    /// The Forms host as MainActivity sets it up (Forms.Init), an Application whose MainPage is a
-    /// NavigationPage over a CorePkgPage, and the user's hand: taps, typing, the popup on top.
+    /// The app started as on a device: the Android stand-in launches the app head (006), whose
+    /// MainActivity runs Forms.Init, Popup.Init and LoadApplication(new App()); App shows a
+    /// NavigationPage over a CorePkgPage. Then the user's hand: taps, typing, the popup on top.
     /// </summary>
     static class Host
     {
-        static bool initialized;
-        public static readonly FakePlatform Platform = new FakePlatform();
-
         public static CorePkgPage Root { get; private set; }
+
+        public static Android.App.Activity Main => AndroidHost.TopActivity;
 
         public static void Start(CoreAppInitialOption options = null)
         {
-            if (!initialized)
+            if (AndroidHost.IsStarted)
             {
-                Forms.Init((Android.Content.Context)null, null);
-                TranslateCore.Initialize("ZH-TW");
-                DependencyService.RegisterSingleton<IOrientationHandler>(Platform);
-                DependencyService.RegisterSingleton<IStatusBarPlatformSpecific>(Platform);
-                DependencyService.RegisterSingleton<ICommonLib>(Platform);
-                CoreThemeService.Instance.Init(new CoreThemeInitialOption { SvgSourcePath = "Lanvivex.Svg" });
-                initialized = true;
+                AndroidHost.Stop();
             }
             foreach (var page in PopupNavigation.Instance.PopupStack.Reverse())
             {
                 PopupNavigation.Instance.RemovePageAsync(page).Wait();
             }
-            Platform.Calls.Clear();
-            Root = new CorePkgPage();
-            new Application().MainPage = new NavigationPage(Root);
-            CoreAppService.Instance.Init(options ?? new CoreAppInitialOption());
+            Install();
+            AndroidHost.PermissionAnswer = p => true;
+            Launcher.Launch(typeof(global::App.GarbeVel.Lanvivex.Droid.App).Assembly);
+            Root = (CorePkgPage)((NavigationPage)Application.Current.MainPage).RootPage;
+            if (options != null)
+            {
+                CoreAppService.Instance.Init(options);
+            }
+            CoreThemeService.Instance.Init(new CoreThemeInitialOption { SvgSourcePath = "Lanvivex.Svg" });
+        }
+
+        /// <summary>The app's package: its manifest and drawables by their aapt ids.</summary>
+        static void Install()
+        {
+            var package = Path.Combine(AppContext.BaseDirectory, "android");
+            AndroidHost.LoadManifest(Path.Combine(package, "AndroidManifest.xml"));
+            foreach (var field in typeof(global::App.GarbeVel.Lanvivex.Droid.Resource.Drawable).GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                var id = (int)field.GetRawConstantValue();
+                AndroidHost.Drawables[id] = Path.Combine(package, "Resources", "drawable", field.Name + ".png");
+                AndroidHost.Identifiers["drawable/" + field.Name] = id;
+            }
         }
 
         public static IReadOnlyList<PopupPage> Popups => PopupNavigation.Instance.PopupStack;
@@ -103,56 +119,52 @@ namespace Winton.Core.Mobile.Tests
         public static void Tap(Element root, string text) => Tap(Label(root, text));
     }
 
-    /// <summary>The platform services 006 registers, as recorders.</summary>
-    class FakePlatform : IOrientationHandler, IStatusBarPlatformSpecific, ICommonLib
+    /// <summary>A server on 127.0.0.1 with a free port; each request is answered by Answer (JSON, raw bytes, or an HTTP status code).</summary>
+    sealed class LoopbackServer : IDisposable
     {
-        public readonly List<string> Calls = new List<string>();
-        public Exception DownloadError;
+        readonly HttpListener listener = new HttpListener();
+        public readonly List<(string Path, JObject Body)> Requests = new List<(string, JObject)>();
+        public Func<JObject, object> Answer;
+        public Action OnRequest;
+        public string Address { get; }
 
-        public void ForceLandscape() => Calls.Add("landscape");
-        public void ForcePortrait() => Calls.Add("portrait");
-        public void SetStatusBarColor(Color color) => Calls.Add("statusbar " + color.ToHex());
-
-        public void DownloadFile(string url, string filename, Action<int, long, long> progress, Action completed, Action<Exception> error)
+        public LoopbackServer()
         {
-            Calls.Add("download " + url + " " + filename);
-            Task.Run(async () =>
-            {
-                await Task.Delay(50);
-                progress(100, 10, 10);
-                if (DownloadError != null) error(DownloadError); else completed();
-            });
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            var port = ((IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            Address = "http://127.0.0.1:" + port;
+            listener.Prefixes.Add(Address + "/");
+            listener.Start();
+            Task.Run(Serve);
         }
 
-        public string GetAppPlatform() => "android";
-        public string GetVersionName() => throw new NotImplementedException();
-        public string GetBrand() => throw new NotImplementedException();
-        public string GetDeviceModel() => throw new NotImplementedException();
-        public string GetBuildVersion() => throw new NotImplementedException();
-        public string GetBuildVersionSDK() => throw new NotImplementedException();
-        public string GetPackageName() => throw new NotImplementedException();
-        public void FileExec(string fileName) => Calls.Add("exec " + fileName);
-        public bool FileExists(string filename) => throw new NotImplementedException();
-        public void DeleteFile(string filename) => throw new NotImplementedException();
-        public string GetTempPath() => throw new NotImplementedException();
-        public void RemoveUpgradeFiles(string folder, string prefix) { }
-        public string GetUpgradeFileFolderPath() => "/upgrade";
-        public Task<bool> EnsureStoragePermission() => Task.FromResult(true);
-        public string GetAppFilePath() => throw new NotImplementedException();
-        public string GetAppLogPath() => throw new NotImplementedException();
-        public string[] GetAppLogAllFile() => throw new NotImplementedException();
-        public string GetRandomFileName(string path, string prefix, string ext) => prefix + "1." + ext;
-        public void WriteAllText(string fileName, string content) => throw new NotImplementedException();
-        public string ReadAllText(string fileName) => throw new NotImplementedException();
-        public byte[] ReadAllBytes(string fileName) => throw new NotImplementedException();
-        public void WriteAllBytes(string fileName, byte[] data) => throw new NotImplementedException();
-        public string GetBaseUrl() => throw new NotImplementedException();
-        public bool IsStatusBarFrameGreaterThan20() => throw new NotImplementedException();
-        public double NavigationPaddingTop() => throw new NotImplementedException();
-        public double NavigationHeight() => throw new NotImplementedException();
-        public double BottomSafetyHeight() => throw new NotImplementedException();
-        public void Vibrate(long time = 300) => throw new NotImplementedException();
-        public void VibrateAndNotification(long time = 300) => throw new NotImplementedException();
-        public void UpdateIconBadgeNumber(int v) => throw new NotImplementedException();
+        async Task Serve()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = await listener.GetContextAsync(); } catch { return; }
+                var text = new StreamReader(context.Request.InputStream).ReadToEnd();
+                var body = text.Length > 0 ? JObject.Parse(text) : null;
+                lock (Requests) Requests.Add((context.Request.Url.AbsolutePath, body));
+                OnRequest?.Invoke();
+                var answer = Answer(body);
+                if (answer is int status)
+                {
+                    context.Response.StatusCode = status;
+                    context.Response.Close();
+                    continue;
+                }
+                var bytes = answer as byte[] ?? Encoding.UTF8.GetBytes(JObject.FromObject(answer).ToString());
+                context.Response.ContentType = answer is byte[] ? "application/octet-stream" : "application/json";
+                context.Response.ContentLength64 = bytes.Length;
+                await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        public void Dispose() => listener.Close();
     }
 }

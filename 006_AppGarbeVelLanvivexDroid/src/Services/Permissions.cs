@@ -100,7 +100,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Services
         }
 
         /// <summary>
-        /// The runtime (dangerous) Android permissions behind a type; the others are granted at install.
+        /// The runtime (dangerous) Android permissions behind the types the app asks for.
         /// </summary>
         static List<string> ToAndroidPermissions(PermissionType permission)
         {
@@ -109,13 +109,6 @@ namespace App.GarbeVel.Lanvivex.Droid.Services
             {
                 case PermissionType.Camera:
                     list.Add(Android.Manifest.Permission.Camera);
-                    break;
-                case PermissionType.Flashlight:
-                    list.Add(Android.Manifest.Permission.Camera);
-                    break;
-                case PermissionType.LocationWhenInUse:
-                    list.Add(Android.Manifest.Permission.AccessCoarseLocation);
-                    list.Add(Android.Manifest.Permission.AccessFineLocation);
                     break;
                 case PermissionType.ExternalStorage:
                     list.Add(Android.Manifest.Permission.ReadExternalStorage);

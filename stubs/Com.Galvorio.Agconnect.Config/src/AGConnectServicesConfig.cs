@@ -1,6 +1,6 @@
 // Stand-in for the AGConnect config binding (com.galvorio.agconnect.config): AGConnectServicesConfig and
-// LazyInputStream. OverlayWith reads the app's agconnect-services.json through the LazyInputStream, as the
-// SDK does, and keeps its values by path ("client/app_id") for GetString; there is no push service here
+// LazyInputStream. OverlayWith takes the app's agconnect-services.json as a LazyInputStream, read on the
+// first GetString, whose values it keeps by path ("client/app_id"); there is no push service here
 // that would read them.
 using System;
 using System.Collections.Generic;
@@ -64,8 +64,20 @@ namespace Com.Galvorio.Agconnect.Config
         {
             readonly Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.Ordinal);
 
+            LazyInputStream overlay;
+
+            /// <summary>As the SDK's name says, the stream is read lazily: on the first GetString.</summary>
             public override void OverlayWith(LazyInputStream input)
             {
+                overlay = input;
+            }
+
+            void Load()
+            {
+                LazyInputStream input = overlay;
+                overlay = null;
+                if (input == null)
+                    return;
                 try
                 {
                     Stream stream = input.LoadInputStream();
@@ -100,6 +112,7 @@ namespace Com.Galvorio.Agconnect.Config
             {
                 if (path == null)
                     return null;
+                Load();
                 return values.TryGetValue(path.TrimStart('/'), out var value) ? value : null;
             }
         }

@@ -80,12 +80,12 @@ namespace Xamarin.Forms.Platform.Android
 
         public static Bitmap GetBitmap(Resources resource, string name)
         {
-            return null; // PENDING android: BitmapFactory.DecodeResource(resource, IdFromTitle(name, DrawableClass, resource));
+            return BitmapFactory.DecodeResource(resource, IdFromTitle(name, DrawableClass, resource));
         }
 
         public static Task<Bitmap> GetBitmapAsync(Resources resource, string name)
         {
-            return Task.FromResult<Bitmap>(null); // PENDING android: BitmapFactory.DecodeResourceAsync(resource, IdFromTitle(name, DrawableClass, resource));
+            return BitmapFactory.DecodeResourceAsync(resource, IdFromTitle(name, DrawableClass, resource));
         }
 
         static int IdFromTitle(string title, Type type, Resources resource)
@@ -96,7 +96,7 @@ namespace Xamarin.Forms.Platform.Android
             FieldInfo field = type?.GetField(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase);
             if (field != null)
                 return (int)field.GetValue(null);
-            return 0;
+            return resource.GetIdentifier(name, "drawable", Forms.ApplicationContext?.PackageName);
         }
     }
 

@@ -88,18 +88,80 @@ namespace Android.App
 		public virtual void SetContentView (int layoutResID) => ContentViewId = layoutResID;
 		public virtual void SetContentView (View view) { }
 
-		public void RunOnUiThread (Action action) => Looper.MainLooper.Post (action);
-		public void RunOnUiThread (Java.Lang.IRunnable action) => Looper.MainLooper.Post (action.Run);
+		// As the framework does: at once on the main thread, else posted to the main looper.
+		public void RunOnUiThread (Action action)
+		{
+			if (Looper.MainLooper.IsCurrentThread)
+				action ();
+			else
+				Looper.MainLooper.Post (action);
+		}
 
-		// Called by the host, in the order the framework calls them.
-		internal void PerformCreate (Bundle state) => OnCreate (state);
-		internal void PerformStart () => OnStart ();
-		internal void PerformRestart () => OnRestart ();
-		internal void PerformResume () { OnResume (); OnPostResume (); }
-		internal void PerformPause () => OnPause ();
-		internal void PerformStop () => OnStop ();
-		internal void PerformDestroy () => OnDestroy ();
-		internal void PerformNewIntent (Intent intent) => OnNewIntent (intent);
+		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
+
+		// Called by the host: the framework's lifecycle steps, each taken only from the state it leaves.
+		internal enum LifeState { None, Created, Started, Resumed, Paused, Stopped, Destroyed }
+
+		internal LifeState State { get; private set; }
+
+		internal void PerformCreate (Bundle state)
+		{
+			OnCreate (state);
+			State = LifeState.Created;
+		}
+
+		internal void MoveToResumed ()
+		{
+			if (State == LifeState.Stopped) {
+				OnRestart ();
+				State = LifeState.Created;
+			}
+			if (State == LifeState.Created) {
+				OnStart ();
+				State = LifeState.Started;
+			}
+			if (State == LifeState.Started || State == LifeState.Paused) {
+				OnResume ();
+				OnPostResume ();
+				State = LifeState.Resumed;
+			}
+		}
+
+		internal void MoveToPaused ()
+		{
+			if (State == LifeState.Resumed) {
+				OnPause ();
+				State = LifeState.Paused;
+			}
+		}
+
+		internal void MoveToStopped ()
+		{
+			MoveToPaused ();
+			if (State == LifeState.Paused || State == LifeState.Started) {
+				OnStop ();
+				State = LifeState.Stopped;
+			}
+		}
+
+		internal void MoveToDestroyed ()
+		{
+			MoveToStopped ();
+			if (State == LifeState.Stopped || State == LifeState.Created) {
+				OnDestroy ();
+				State = LifeState.Destroyed;
+			}
+			IsDestroyed = true;
+		}
+
+		// A single-top activity on top gets the new intent after a pause (or while stopped), then comes to the front.
+		internal void PerformNewIntent (Intent intent)
+		{
+			MoveToPaused ();
+			OnNewIntent (intent);
+			MoveToResumed ();
+		}
+
 		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
 	}
 }

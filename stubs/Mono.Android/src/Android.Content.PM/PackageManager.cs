@@ -94,9 +94,28 @@ namespace Android.Content.PM
 		public ActivityInfo ActivityInfo { get; set; }
 	}
 
+	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
+	public partial class PackageInfo : Java.Lang.Object
+	{
+		protected PackageInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public PackageInfo () { }
+
+		public string PackageName { get; set; }
+		public string VersionName { get; set; }
+		public int VersionCode { get; set; }
+	}
+
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public abstract partial class PackageManager : Java.Lang.Object
 	{
+		[Register ("android/content/pm/PackageManager$NameNotFoundException", DoNotGenerateAcw = true)]
+		public partial class NameNotFoundException : Android.Util.AndroidException
+		{
+			public NameNotFoundException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public NameNotFoundException () { }
+			public NameNotFoundException (string name) : base (name) { }
+		}
+
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public PackageManager () { }
 
@@ -104,6 +123,7 @@ namespace Android.Content.PM
 		public abstract ResolveInfo ResolveActivity (Intent intent, [GeneratedEnum] PackageInfoFlags flags);
 		public abstract Permission CheckPermission (string permName, string pkgName);
 		public abstract bool CanRequestPackageInstalls ();
+		public abstract PackageInfo GetPackageInfo (string packageName, [GeneratedEnum] PackageInfoFlags flags);
 
 		internal ComponentName ResolveActivityComponent (Intent intent)
 		{

@@ -59,7 +59,24 @@ namespace Android.Content.Res
 			throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
 		}
 
-		public virtual int GetIdentifier (string name, string defType, string defPackage) => 0;
+		// name may be "type/name" or "package:type/name"; 0 when there is no such resource, as on Android.
+		public virtual int GetIdentifier (string name, string defType, string defPackage)
+		{
+			if (name == null)
+				return 0;
+			int colon = name.IndexOf (':');
+			if (colon >= 0)
+				name = name.Substring (colon + 1);
+			string key = name.Contains ('/') ? name : defType + "/" + name;
+			return Android.Host.AndroidHost.Identifiers.TryGetValue (key, out var id) ? id : 0;
+		}
+
+		internal string GetDrawablePath (int id)
+		{
+			if (Android.Host.AndroidHost.Drawables.TryGetValue (id, out var path))
+				return path;
+			throw new NotFoundException ("Resource ID #0x" + id.ToString ("x"));
+		}
 
 		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
 		public partial class NotFoundException : Android.Util.AndroidRuntimeException

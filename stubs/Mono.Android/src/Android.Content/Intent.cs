@@ -43,7 +43,7 @@ namespace Android.Content
 			ClassName = cls;
 		}
 
-		public ComponentName (Context pkg, Type cls) : this (pkg?.PackageName, Android.Runtime.JNIEnv.GetJniName (cls).Replace ('/', '.'))
+		public ComponentName (Context pkg, Type cls) : this (pkg?.PackageName, Android.Host.HostPackageManager.ClassName (cls))
 		{
 			ManagedType = cls;
 		}

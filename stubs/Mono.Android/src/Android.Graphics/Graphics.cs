@@ -232,6 +232,13 @@ namespace Android.Graphics
 		public static Task<Bitmap> DecodeFileAsync (string pathName) => Task.Run (() => DecodeFile (pathName));
 		public static Task<Bitmap> DecodeFileAsync (string pathName, Options opts) => Task.Run (() => DecodeFile (pathName, opts));
 
+		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id) => DecodeResource (res, id, null);
+
+		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id, Options opts) => DecodeFile (res.GetDrawablePath (id), opts);
+
+		public static Task<Bitmap> DecodeResourceAsync (Android.Content.Res.Resources res, int id) => Task.Run (() => DecodeResource (res, id));
+		public static Task<Bitmap> DecodeResourceAsync (Android.Content.Res.Resources res, int id, Options opts) => Task.Run (() => DecodeResource (res, id, opts));
+
 		public static Bitmap DecodeStream (Stream @is) => DecodeStream (@is, null, null);
 
 		public static Bitmap DecodeStream (Stream @is, Rect outPadding, Options opts)

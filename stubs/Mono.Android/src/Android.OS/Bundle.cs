@@ -99,6 +99,6 @@ namespace Android.OS
 		public void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags) { }
 
 
-		public override string ToString () => "Bundle[" + string.Join (", ", map) + "]";
+		public override string ToString () => "Bundle[{" + string.Join (", ", System.Linq.Enumerable.Select (map, e => e.Key + "=" + (e.Value is Array ? e.Value.GetType ().Name : e.Value))) + "}]";
 	}
 }

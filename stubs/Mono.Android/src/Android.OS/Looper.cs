@@ -26,13 +26,13 @@ namespace Android.OS
 		public static Looper MyLooper () => main.IsCurrentThread ? main : null;
 
 		public static void Prepare () { }
-		public static void PrepareMainLooper () => main.mainThread = Environment.CurrentManagedThreadId;
+		public static void PrepareMainLooper () => main.mainThread = System.Environment.CurrentManagedThreadId;
 
 		public Java.Lang.Thread Thread => null;
 
 		public bool IsCurrentThread {
 			get {
-				int id = Environment.CurrentManagedThreadId;
+				int id = System.Environment.CurrentManagedThreadId;
 				lock (gate)
 					return id == pumpingThread || (pumpingThread == -1 && (mainThread == -1 || id == mainThread));
 			}
@@ -48,7 +48,7 @@ namespace Android.OS
 		// Runs what is queued, unless another thread (or an outer call on this one) is already running it.
 		internal void Pump ()
 		{
-			int id = Environment.CurrentManagedThreadId;
+			int id = System.Environment.CurrentManagedThreadId;
 			lock (gate) {
 				if (pumpingThread != -1)
 					return;

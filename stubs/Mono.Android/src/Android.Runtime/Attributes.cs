@@ -11,7 +11,7 @@ namespace Android.Runtime
 		string Name { get; }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
 	public sealed class RegisterAttribute : Attribute, IJniNameProviderAttribute
 	{
 		public RegisterAttribute (string name)

@@ -1,5 +1,6 @@
-// Stand-in for Android.Runtime.JNIEnv (Mono.Android): there is no JVM, so handles are always IntPtr.Zero,
-// lookups and calls do nothing and return the default value, and arrays/strings read from a null handle are null.
+// Stand-in for Android.Runtime.JNIEnv (Mono.Android): there is no JVM, so lookups and calls do nothing and return
+// the default value. Strings and arrays handed to "Java" (NewString, NewArray) are kept under a fake handle and read
+// back by GetString / GetArray / CopyArray; any other handle reads as null.
 using System;
 using Java.Interop;
 
@@ -9,10 +10,10 @@ namespace Android.Runtime
 	{
 		public static IntPtr Handle => IntPtr.Zero;
 
-		public static IntPtr NewString (string text) => IntPtr.Zero;
-		public static IntPtr NewString (Java.Lang.String text) => IntPtr.Zero;
+		public static IntPtr NewString (string text) => Android.Host.JniPeers.NewValue (text);
+		public static IntPtr NewString (Java.Lang.String text) => Android.Host.JniPeers.NewValue (text?.ToString ());
 		public static unsafe IntPtr NewString (char* text, int length) => IntPtr.Zero;
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => Android.Host.JniPeers.Value (value) as string ?? (Android.Host.JniPeers.Peer (value) as Java.Lang.String)?.ToString ();
 		public static string [] GetStringArray (IntPtr array) => null;
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
@@ -57,46 +58,58 @@ namespace Android.Runtime
 		public static IntPtr CreateInstance (Type type, string signature, params JValue [] constructorParameters) => IntPtr.Zero;
 
 		public static IntPtr NewObjectArray<T> (params T [] values) => IntPtr.Zero;
-		public static T [] GetArray<T> (IntPtr array_ptr) => null;
+		public static T [] GetArray<T> (IntPtr array_ptr) => (Android.Host.JniPeers.Value (array_ptr) as T [])?.Clone () as T [];
 		public static T [] GetArray<T> (Java.Lang.Object [] array) => null;
-		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
-		public static int GetArrayLength (IntPtr array_ptr) => 0;
-		public static IntPtr NewArray<T> (T [] array) => IntPtr.Zero;
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => (Android.Host.JniPeers.Value (array_ptr) as Array)?.Clone () as Array;
+		public static int GetArrayLength (IntPtr array_ptr) => (Android.Host.JniPeers.Value (array_ptr) as Array)?.Length ?? 0;
+		public static IntPtr NewArray<T> (T [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
 		public static IntPtr NewArray (IJavaObject [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (Array value, Type elementType = null) => IntPtr.Zero;
-		public static void CopyArray<T> (IntPtr src, T [] dest) { }
-		public static void CopyArray<T> (T [] src, IntPtr dest) { }
+		public static void CopyArray<T> (IntPtr src, T [] dest) => CopyFrom (src, dest);
+		public static void CopyArray<T> (T [] src, IntPtr dest) => CopyTo (src, dest);
+
+		static void CopyFrom (IntPtr src, Array dest)
+		{
+			if (Android.Host.JniPeers.Value (src) is Array a && dest != null && a.GetType () == dest.GetType ())
+				Array.Copy (a, dest, Math.Min (a.Length, dest.Length));
+		}
+
+		static void CopyTo (Array src, IntPtr dest)
+		{
+			if (Android.Host.JniPeers.Value (dest) is Array a && src != null && a.GetType () == src.GetType ())
+				Array.Copy (src, a, Math.Min (a.Length, src.Length));
+		}
 		public static void CopyArray (IntPtr src, Array dest, Type elementType = null) { }
 		public static void CopyArray (Array source, Type elementType, IntPtr dest) { }
 		public static void CopyArray (IntPtr src, IJavaObject [] dest) { }
 		public static void CopyArray (IJavaObject [] src, IntPtr dest) { }
-		public static IntPtr NewArray (bool [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, bool [] dest) { }
-		public static void CopyArray (bool [] src, IntPtr dest) { }
-		public static IntPtr NewArray (byte [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, byte [] dest) { }
-		public static void CopyArray (byte [] src, IntPtr dest) { }
-		public static IntPtr NewArray (char [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, char [] dest) { }
-		public static void CopyArray (char [] src, IntPtr dest) { }
-		public static IntPtr NewArray (short [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, short [] dest) { }
-		public static void CopyArray (short [] src, IntPtr dest) { }
-		public static IntPtr NewArray (int [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, int [] dest) { }
-		public static void CopyArray (int [] src, IntPtr dest) { }
-		public static IntPtr NewArray (long [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, long [] dest) { }
-		public static void CopyArray (long [] src, IntPtr dest) { }
-		public static IntPtr NewArray (float [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, float [] dest) { }
-		public static void CopyArray (float [] src, IntPtr dest) { }
-		public static IntPtr NewArray (double [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, double [] dest) { }
-		public static void CopyArray (double [] src, IntPtr dest) { }
-		public static IntPtr NewArray (string [] array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, string [] dest) { }
-		public static void CopyArray (string [] src, IntPtr dest) { }
+		public static IntPtr NewArray (bool [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, bool [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (bool [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (byte [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, byte [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (byte [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (char [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, char [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (char [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (short [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, short [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (short [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (int [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, int [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (int [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (long [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, long [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (long [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (float [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, float [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (float [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (double [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, double [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (double [] src, IntPtr dest) => CopyTo (src, dest);
+		public static IntPtr NewArray (string [] array) => Android.Host.JniPeers.NewValue (array?.Clone ());
+		public static void CopyArray (IntPtr src, string [] dest) => CopyFrom (src, dest);
+		public static void CopyArray (string [] src, IntPtr dest) => CopyTo (src, dest);
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }

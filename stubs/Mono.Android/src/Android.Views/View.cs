@@ -27,6 +27,30 @@ namespace Android.Views
 		public virtual bool Focusable { get; set; }
 		public virtual ViewStates Visibility { get; set; }
 
+		// Without a screen a view is laid out only when the code calls Layout; it is 0 x 0 before that.
+		public int Left { get; private set; }
+		public int Top { get; private set; }
+		public int Right { get; private set; }
+		public int Bottom { get; private set; }
+		public int Width => Right - Left;
+		public int Height => Bottom - Top;
+
+		public void Layout (int l, int t, int r, int b)
+		{
+			bool changed = l != Left || t != Top || r != Right || b != Bottom;
+			Left = l; Top = t; Right = r; Bottom = b;
+			OnLayoutInternal (changed, l, t, r, b);
+		}
+
+		internal virtual void OnLayoutInternal (bool changed, int l, int t, int r, int b) { }
+
+		// What the framework's draw pass does for a view: its own drawing, then its children.
+		public virtual void Draw (Android.Graphics.Canvas canvas)
+		{
+			OnDraw (canvas);
+			DispatchDraw (canvas);
+		}
+
 		public virtual void SetOnClickListener (IOnClickListener l) => clickListener = l;
 		public virtual void SetOnLongClickListener (IOnLongClickListener l) => longClickListener = l;
 		public virtual void SetOnFocusChangeListener (IOnFocusChangeListener l) => focusChangeListener = l;
@@ -143,6 +167,8 @@ namespace Android.Views
 		public virtual void RemoveAllViews () => children.Clear ();
 
 		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);
+
+		internal override void OnLayoutInternal (bool changed, int l, int t, int r, int b) => OnLayout (changed, l, t, r, b);
 
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : Java.Lang.Object

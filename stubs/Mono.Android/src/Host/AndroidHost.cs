@@ -27,6 +27,22 @@ namespace Android.Host
 		// The package name of the app (the manifest's package); set before Start, or taken from the app assembly.
 		public static string PackageName { get; set; }
 
+		// The app's version (PackageManager.GetPackageInfo); LoadManifest reads them with the package name.
+		public static string VersionName { get; set; } = "1.0";
+		public static int VersionCode { get; set; } = 1;
+
+		// Reads package, versionName and versionCode from the app's AndroidManifest.xml.
+		public static void LoadManifest (string manifestPath)
+		{
+			var doc = System.Xml.Linq.XDocument.Load (manifestPath);
+			System.Xml.Linq.XNamespace android = "http://schemas.android.com/apk/res/android";
+			var root = doc.Root;
+			PackageName = (string) root.Attribute ("package") ?? PackageName;
+			VersionName = (string) root.Attribute (android + "versionName") ?? VersionName;
+			if (int.TryParse ((string) root.Attribute (android + "versionCode"), out var code))
+				VersionCode = code;
+		}
+
 		// Where the app's private files (FilesDir, CacheDir, external files) live; a fresh temp folder by default.
 		public static string DataDirectory { get; set; }
 
@@ -36,11 +52,74 @@ namespace Android.Host
 		// The string resources the app's code reads by id (Context.GetString, Resources.GetString).
 		public static IDictionary<int, string> Strings { get; } = new Dictionary<int, string> ();
 
+		// The drawable resources by id: the path of the image file (BitmapFactory.DecodeResource).
+		public static IDictionary<int, string> Drawables { get; } = new Dictionary<int, string> ();
+
+		// Resource ids by "type/name" (Resources.GetIdentifier), e.g. "drawable/icon_no_photo" -> id.
+		public static IDictionary<string, int> Identifiers { get; } = new Dictionary<string, int> ();
+
 		// The user's answer to a runtime permission request (true = allow). Allows all by default.
 		public static Func<string, bool> PermissionAnswer { get; set; } = p => true;
 
 		// The device's network: null = no active network, else ConnectivityType (Wifi/Mobile) of the active one.
 		public static Android.Net.ConnectivityType? ActiveNetwork { get; set; } = Android.Net.ConnectivityType.Wifi;
+
+		// The user's "allow from this source" for installing packages (PackageManager.CanRequestPackageInstalls).
+		public static bool CanInstallPackages { get; set; }
+
+		static readonly List<KeyValuePair<string, string>> outsideApps = new List<KeyValuePair<string, string>> ();
+		static readonly List<OutsideStart> outsideStarts = new List<OutsideStart> ();
+
+		// Installs another app on the device that handles intents with this action (camera, gallery, viewer,
+		// settings...): the app's implicit intents with it then resolve to that package, and starting one records an
+		// OutsideStart instead of creating an activity.
+		public static void InstallOutsideApp (string action, string packageName = "com.example.outside")
+		{
+			lock (gate)
+				outsideApps.Add (new KeyValuePair<string, string> (action, packageName));
+		}
+
+		internal static string OutsideAppFor (Intent intent)
+		{
+			if (intent.Component != null || intent.Action == null)
+				return intent.Component != null && intent.Component.ManagedType == null && intent.Component.PackageName != PackageName ? OutsidePackage (intent.Component.PackageName) : null;
+			lock (gate)
+				foreach (var e in outsideApps)
+					if (e.Key == intent.Action)
+						return e.Value;
+			return null;
+		}
+
+		static string OutsidePackage (string package)
+		{
+			lock (gate)
+				foreach (var e in outsideApps)
+					if (e.Value == package)
+						return package;
+			return null;
+		}
+
+		// The intents the app sent to other apps, first first.
+		public static IReadOnlyList<OutsideStart> OutsideStarts { get { lock (gate) return outsideStarts.ToArray (); } }
+
+		// The other app answers the last start that is still open: the caller gets OnActivityResult (if it asked for a
+		// result) and the app comes back to the front.
+		public static void AnswerOutsideApp (Result resultCode, Intent data = null)
+		{
+			OutsideStart start;
+			lock (gate) {
+				start = outsideStarts.LastOrDefault (s => !s.Answered);
+				if (start == null)
+					throw new InvalidOperationException ("No outside app is open.");
+				start.Answered = true;
+			}
+			Looper.MainLooper.Post (() => {
+				var caller = start.Caller;
+				if (caller != null && start.RequestCode >= 0 && !caller.IsDestroyed)
+					caller.PerformActivityResult (start.RequestCode, resultCode, data);
+				TopActivity?.MoveToResumed ();
+			});
+		}
 
 		public static Application Application { get; private set; }
 
@@ -93,10 +172,7 @@ namespace Android.Host
 					stack.Remove (a);
 				if (!a.IsDestroyed) {
 					a.IsFinishing = true;
-					a.PerformPause ();
-					a.PerformStop ();
-					a.PerformDestroy ();
-					a.IsDestroyed = true;
+					a.MoveToDestroyed ();
 				}
 			}
 			Looper.MainLooper.Clear ();
@@ -104,8 +180,12 @@ namespace Android.Host
 			Application = null;
 			Application.SetContext (null);
 			appContext = null;
-			lock (gate)
+			lock (gate) {
 				granted.Clear ();
+				outsideApps.Clear ();
+				outsideStarts.Clear ();
+			}
+			CanInstallPackages = false;
 			Android.Widget.Toast.ClearShown ();
 		}
 
@@ -149,8 +229,19 @@ namespace Android.Host
 				throw new global::Android.Util.AndroidRuntimeException ("Calling startActivity() from outside of an Activity  context requires the FLAG_ACTIVITY_NEW_TASK flag. Is this really what you want?");
 			var target = intent.Action == Intent.ActionChooser ? intent.GetParcelableExtra (Intent.ExtraIntent) as Intent ?? intent : intent;
 			var type = HostPackageManager.ResolveType (target);
-			if (type == null)
-				throw new ActivityNotFoundException ("No Activity found to handle " + target);
+			if (type == null) {
+				var package = OutsideAppFor (target);
+				if (package == null)
+					throw new ActivityNotFoundException ("No Activity found to handle " + target);
+				var start = new OutsideStart (new Intent (intent), package, requestCode, caller);
+				lock (gate)
+					outsideStarts.Add (start);
+				// The other app comes to the front: this app's top activity is paused and stopped.
+				Looper.MainLooper.Post (() => {
+					TopActivity?.MoveToStopped ();
+				});
+				return;
+			}
 			Looper.MainLooper.Post (() => Launch (caller, type, target, requestCode));
 		}
 
@@ -162,29 +253,20 @@ namespace Android.Host
 			if (caller != null && caller.NoHistory && !caller.IsFinishing && requestCode < 0) {
 				// A NoHistory activity that starts another leaves the stack (see the note at the top).
 				caller.IsFinishing = true;
-				caller.PerformPause ();
+				caller.MoveToPaused ();
 				lock (gate)
 					stack.Remove (caller);
 				previous = TopActivity;
-				caller.PerformStop ();
-				caller.PerformDestroy ();
-				caller.IsDestroyed = true;
-				if (previous != null) {
-					previous.PerformRestart ();
-					previous.PerformStart ();
-					previous.PerformResume ();
-				}
+				caller.MoveToDestroyed ();
 			}
 
 			bool singleTop = (attr != null && attr.LaunchMode == LaunchMode.SingleTop) || (intent.Flags & ActivityFlags.SingleTop) != 0;
 			if (singleTop && previous != null && previous.GetType () == type && !previous.IsFinishing && requestCode < 0) {
-				previous.PerformPause ();
 				previous.PerformNewIntent (new Intent (intent));
-				previous.PerformResume ();
 				return;
 			}
 
-			previous?.PerformPause ();
+			previous?.MoveToPaused ();
 
 			var activity = (Activity) Activator.CreateInstance (type, true);
 			activity.Application = Application;
@@ -201,15 +283,14 @@ namespace Android.Host
 			lock (gate)
 				stack.Add (activity);
 			activity.PerformCreate (null);
-			if (!activity.IsFinishing) {
-				activity.PerformStart ();
-				activity.PerformResume ();
-			}
-			if (previous != null && !previous.IsFinishing) {
-				previous.PerformStop ();
-			}
-			if (activity.IsFinishing)
+			if (activity.IsFinishing) {
+				// Finished in OnCreate: it never shows, and the one below comes back.
 				Looper.MainLooper.Post (() => CompleteFinish (activity));
+				return;
+			}
+			activity.MoveToResumed ();
+			if (previous != null && !previous.IsFinishing)
+				previous.MoveToStopped ();
 		}
 
 		internal static void FinishActivity (Activity activity)
@@ -231,20 +312,15 @@ namespace Android.Host
 			if (activity.IsDestroyed || !IsOnStack (activity))
 				return;
 			bool wasTop = TopActivity == activity;
-			activity.PerformPause ();
+			activity.MoveToPaused ();
 			lock (gate)
 				stack.Remove (activity);
 			var top = TopActivity;
 			if (activity.ResultTo != null && activity.RequestCode >= 0 && !activity.ResultTo.IsDestroyed)
 				activity.ResultTo.PerformActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
-			if (wasTop && top != null) {
-				top.PerformRestart ();
-				top.PerformStart ();
-				top.PerformResume ();
-			}
-			activity.PerformStop ();
-			activity.PerformDestroy ();
-			activity.IsDestroyed = true;
+			if (wasTop)
+				top?.MoveToResumed ();
+			activity.MoveToDestroyed ();
 		}
 
 		// The back key: the top activity's OnBackPressed, run on the looper.
@@ -261,5 +337,25 @@ namespace Android.Host
 			var top = TopActivity ?? throw new InvalidOperationException ("No activity is running.");
 			Looper.MainLooper.Post (() => top.PerformActivityResult (requestCode, resultCode, data));
 		}
+	}
+
+	// An intent the app sent to another app (see AndroidHost.InstallOutsideApp).
+	public sealed class OutsideStart
+	{
+		internal OutsideStart (Intent intent, string packageName, int requestCode, Activity caller)
+		{
+			Intent = intent;
+			PackageName = packageName;
+			RequestCode = requestCode;
+			Caller = caller;
+		}
+
+		public Intent Intent { get; }
+		public string PackageName { get; }
+		public int RequestCode { get; }
+		public Activity Caller { get; }
+		public bool Answered { get; internal set; }
+
+		public override string ToString () => PackageName + ": " + Intent + (RequestCode >= 0 ? " for result " + RequestCode : "");
 	}
 }

@@ -57,7 +57,8 @@ namespace Android.Host
 				switch (name) {
 				case NotificationService: s = new NotificationManager (); break;
 				case ClipboardService: s = new ClipboardManager (); break;
-				case ConnectivityService: s = new Android.Net.ConnectivityManager (); break;
+				case ConnectivityService: s = new global::Android.Net.ConnectivityManager (); break;
+				case VibratorService: s = new global::Android.OS.HostVibrator (); break;
 				default: return null;
 				}
 				services.Add (name, s);
@@ -102,18 +103,35 @@ namespace Android.Host
 			var list = new List<ResolveInfo> ();
 			foreach (var t in Candidates (intent))
 				list.Add (Info (t));
+			var outside = AndroidHost.OutsideAppFor (intent);
+			if (outside != null)
+				list.Add (OutsideInfo (outside));
 			return list;
 		}
 
 		public override ResolveInfo ResolveActivity (Intent intent, PackageInfoFlags flags)
 		{
 			var t = ResolveType (intent);
-			return t == null ? null : Info (t);
+			if (t != null)
+				return Info (t);
+			var outside = AndroidHost.OutsideAppFor (intent);
+			return outside == null ? null : OutsideInfo (outside);
 		}
 
 		public override Permission CheckPermission (string permName, string pkgName) => AndroidHost.CheckPermission (permName);
 
-		public override bool CanRequestPackageInstalls () => false;
+		public override bool CanRequestPackageInstalls () => AndroidHost.CanInstallPackages;
+
+		static ResolveInfo OutsideInfo (string package) => new ResolveInfo {
+			ActivityInfo = new ActivityInfo { Name = package + ".MainActivity", PackageName = package },
+		};
+
+		public override PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
+		{
+			if (packageName != AndroidHost.PackageName)
+				throw new NameNotFoundException (packageName);
+			return new PackageInfo { PackageName = packageName, VersionName = AndroidHost.VersionName, VersionCode = AndroidHost.VersionCode };
+		}
 
 		static ResolveInfo Info (Type t) => new ResolveInfo {
 			ActivityInfo = new ActivityInfo {
@@ -126,7 +144,7 @@ namespace Android.Host
 		// The Java class name of an activity type: [Activity(Name=...)], [Register], else the namespace lower-cased.
 		internal static string ClassName (Type t)
 		{
-			var name = t.GetCustomAttribute<ActivityAttribute> ()?.Name ?? t.GetCustomAttribute<global::Android.Runtime.RegisterAttribute> ()?.Name?.Replace ('/', '.');
+			var name = t.GetCustomAttribute<ActivityAttribute> ()?.Name ?? t.GetCustomAttribute<global::Android.Runtime.RegisterAttribute> (false)?.Name?.Replace ('/', '.');
 			if (name != null)
 				return name;
 			return string.IsNullOrEmpty (t.Namespace) ? t.Name : t.Namespace.ToLowerInvariant () + "." + t.Name;

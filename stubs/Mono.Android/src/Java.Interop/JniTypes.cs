@@ -90,6 +90,17 @@ namespace Java.Interop
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
+		// The raw slots, read by the host's call record (Android.Host.JniCalls).
+		internal bool RawBoolean => z;
+		internal sbyte RawSByte => b;
+		internal char RawChar => c;
+		internal short RawInt16 => s;
+		internal int RawInt32 => i;
+		internal long RawInt64 => j;
+		internal float RawSingle => f;
+		internal double RawDouble => d;
+		internal IntPtr RawPointer => l;
+
 		public bool Equals (JniArgumentValue other) => j == other.j;
 		public override bool Equals (object obj) => obj is JniArgumentValue o && Equals (o);
 		public override int GetHashCode () => j.GetHashCode ();

@@ -17,8 +17,10 @@ namespace Java.Lang
 		JniManagedPeerStates managedPeerState;
 		int identityHashCode;
 
+		// A managed object that derives from Java.Lang.Object gets a Java peer of its own (here a fake handle).
 		public Object ()
 		{
+			SetHandle (Android.Host.JniPeers.NewHandle (), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -50,13 +52,20 @@ namespace Java.Lang
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
+			if (handle != IntPtr.Zero)
+				Android.Host.JniPeers.Unregister (handle, this);
 			handle = value;
 			handle_type = transfer;
+			if ((transfer & JniHandleOwnership.DoNotRegister) == 0)
+				Android.Host.JniPeers.Register (value, this);
 		}
 
 		public void Dispose ()
 		{
 			Dispose (true);
+			if (handle != IntPtr.Zero)
+				Android.Host.JniPeers.Unregister (handle, this);
+			handle = IntPtr.Zero;
 			GC.SuppressFinalize (this);
 		}
 
@@ -70,16 +79,16 @@ namespace Java.Lang
 			return GetObject<T> (handle, transfer);
 		}
 
-		// Without a JVM no Java object is ever handed over, so a handle names no peer.
+		// The peer of a handle: the managed object registered under it, else a new peer of T (see Android.Host.JniPeers).
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
-			return null;
+			return Android.Host.JniPeers.GetObject (handle, typeof (T)) as T;
 		}
 
 		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type = null)
 		{
-			return null;
+			return Android.Host.JniPeers.GetObject (handle, type ?? typeof (Java.Lang.Object));
 		}
 
 		public T [] ToArray<T> () => null;

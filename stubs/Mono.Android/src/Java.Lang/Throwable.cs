@@ -53,7 +53,11 @@ namespace Java.Lang
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
+			if (handle != IntPtr.Zero)
+				Android.Host.JniPeers.Unregister (handle, this);
 			handle = value;
+			if ((transfer & JniHandleOwnership.DoNotRegister) == 0)
+				Android.Host.JniPeers.Register (value, this);
 		}
 
 		public void Dispose ()
@@ -77,7 +81,7 @@ namespace Java.Lang
 			return new Throwable (e.ToString ());
 		}
 
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => Android.Host.JniPeers.GetObject (handle, typeof (T)) as T;
 
 		void IJavaPeerable.Disposed () { }
 		void IJavaPeerable.DisposeUnlessReferenced () => Dispose ();

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using App.GarbeVel.Lanvivex.Droid.Services.Notification;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace App.GarbeVel.Lanvivex.Droid.Tests
+{
+    /// <summary>Job 2: intents -> ActionService -> NotificationService -> LanvivexAppProperties / App.ViewModel.</summary>
+    public class NotificationTests
+    {
+        [Fact]
+        public void A_new_token_in_the_launch_intent_is_stored()
+        {
+            Device.Launch(new Dictionary<string, string> { ["lanvivex_action"] = "new_token", ["NewToken"] = "tok-1", ["ServiceName"] = "Baidu" });
+
+            Assert.Equal("tok-1", LanvivexAppProperties.DeviceTokenBaidu);
+            Assert.Equal("tok-1", Device.App.Properties["DeviceTokenBaidu"]);
+        }
+
+        [Fact]
+        public void A_token_error_is_stored_for_its_service()
+        {
+            Device.Launch(new Dictionary<string, string> { ["lanvivex_action"] = "new_token_error", ["NewTokenError"] = "no network", ["ServiceName"] = "Fcm" });
+
+            Assert.Equal("no network", LanvivexAppProperties.DeviceTokenRegisterErrorFcm);
+        }
+
+        [Fact]
+        public void A_notification_that_launched_the_app_is_handled_once_the_app_has_started()
+        {
+            Device.Launch(new Dictionary<string, string> { ["lanvivex_action"] = "notification_clicked", ["NotificationData"] = "{\"title\":\"Parcel\"}" });
+
+            var handled = JObject.Parse(Device.App.ViewModel.LastNotification);
+            Assert.Equal("Parcel", (string)handled["title"]);
+            Assert.True((bool)handled["shouldConfirm"]);
+            Assert.Null(LanvivexAppProperties.NotificationData);
+        }
+
+        [Fact]
+        public void A_tapped_notification_reaches_the_running_app_through_ProxyActivity()
+        {
+            var main = Device.Launch();
+
+            NotificationService.NotifyClicked(Application.Context, "{\"gcm.notification.rowId\":\"42\"}");
+
+            Assert.Same(main, Android.Host.AndroidHost.TopActivity);
+            Assert.Equal("42", (string)JObject.Parse(Device.App.ViewModel.LastNotification)["id"]);
+        }
+
+        [Fact]
+        public void CreateNotification_posts_on_the_app_channel()
+        {
+            Device.Launch();
+
+            NotificationService.CreateNotification(Application.Context, "Order", "Paid", new Intent());
+
+            var manager = NotificationManager.FromContext(Application.Context);
+            Assert.Contains(manager.NotificationChannels, c => c.Id == NotificationService.CHANNEL_ID);
+            Assert.Single(manager.ActiveNotifications);
+        }
+    }
+}
