@@ -57,6 +57,18 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         }
 
         [Fact]
+        public void A_refused_camera_permission_does_not_start_the_camera()
+        {
+            var main = LaunchWithApps();
+            AndroidHost.PermissionAnswer = p => false;
+
+            var task = DependencyService.Get<ICameraProvider>().TakePictureAsync();
+
+            Assert.Same(main, AndroidHost.TopActivity);
+            Assert.False(task.IsCompleted);
+        }
+
+        [Fact]
         public async Task Picking_an_image_returns_its_bytes()
         {
             var main = LaunchWithApps();

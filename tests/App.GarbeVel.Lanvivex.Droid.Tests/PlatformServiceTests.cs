@@ -20,18 +20,20 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         static Android.App.Application AppContext => Android.Host.AndroidHost.Application;
 
         [Fact]
-        public void Clipboard_orientation_and_status_bar_reach_the_device()
+        public void Clipboard_orientation_status_bar_and_beep_reach_the_device()
         {
             var main = Device.Launch();
 
             DependencyService.Get<IClipboardProvider>().CopyToClipboard("B-1001");
             DependencyService.Get<IOrientationHandler>().ForceLandscape();
             DependencyService.Get<IStatusBarPlatformSpecific>().SetStatusBarColor(Color.Red);
+            DependencyService.Get<IVoiceProvider>().Fail();
 
             var clipboard = (ClipboardManager)AppContext.GetSystemService(Context.ClipboardService);
             Assert.Equal("B-1001", clipboard.PrimaryClip.GetItemAt(0).Text);
             Assert.Equal(ScreenOrientation.Landscape, main.RequestedOrientation);
             Assert.Equal(unchecked((int)0xFFFF0000), main.Window.StatusBarColor);
+            Assert.Equal(Android.Media.Tone.SupError, Android.Media.ToneGenerator.Played.Last());
         }
 
         [Theory]

@@ -50,6 +50,32 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
             }
         }
 
+        static IEnumerable<Xamarin.Forms.Element> All(Xamarin.Forms.Element root)
+        {
+            yield return root;
+            foreach (var child in ((Xamarin.Forms.IElementController)root).LogicalChildren)
+            {
+                foreach (var e in All(child))
+                {
+                    yield return e;
+                }
+            }
+        }
+
+        static readonly MethodInfo sendTapped = typeof(Xamarin.Forms.TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+
+        public static bool Shows(Xamarin.Forms.Element root, string text) => All(root).OfType<Xamarin.Forms.Label>().Any(l => l.Text == text);
+
+        /// <summary>The user's tap on the label with this text, as the renderer sends it to its recognizers.</summary>
+        public static void Tap(Xamarin.Forms.Element root, string text)
+        {
+            var label = All(root).OfType<Xamarin.Forms.Label>().First(l => l.Text == text);
+            foreach (var tap in label.GestureRecognizers.OfType<Xamarin.Forms.TapGestureRecognizer>().ToList())
+            {
+                sendTapped.Invoke(tap, new object[] { label });
+            }
+        }
+
         /// <summary>Waits (the main looper runs on the caller) until the condition holds.</summary>
         public static async Task Until(Func<bool> condition)
         {

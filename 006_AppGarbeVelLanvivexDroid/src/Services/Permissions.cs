@@ -22,15 +22,21 @@ namespace App.GarbeVel.Lanvivex.Droid.Services
         static readonly Dictionary<PermissionType, (int requestCode, TaskCompletionSource<PermissionStatus> tcs)> requests =
             new Dictionary<PermissionType, (int, TaskCompletionSource<PermissionStatus>)>();
         static ActivityLifecycleContextListener lifecycleListener;
+        static Application listenerApplication;
 
+        /// <summary>
+        /// Follows the activities of the running application, starting from MainActivity.
+        /// </summary>
         static ActivityLifecycleContextListener LifecycleListener
         {
             get
             {
-                if (lifecycleListener == null)
+                var application = MainActivity.Instance?.Application;
+                if (lifecycleListener == null || application != listenerApplication)
                 {
                     lifecycleListener = new ActivityLifecycleContextListener { Activity = MainActivity.Instance };
-                    MainActivity.Instance?.Application?.RegisterActivityLifecycleCallbacks(lifecycleListener);
+                    application?.RegisterActivityLifecycleCallbacks(lifecycleListener);
+                    listenerApplication = application;
                 }
                 return lifecycleListener;
             }

@@ -1,10 +1,9 @@
 // Stand-in for the internal Deserializer of Xamarin.Forms.Platform.Android: Application.Properties
-// kept in the file "PropertyStore.forms" of the application's isolated storage, as the real one does
-// (DataContractSerializer of a Dictionary<string, object>).
+// kept in the file "PropertyStore.forms" of the application's isolated storage (IsolatedStore: the app's
+// files folder), as the real one does (DataContractSerializer of a Dictionary<string, object>).
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.IsolatedStorage;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using System.Xml;
@@ -20,24 +19,22 @@ namespace Xamarin.Forms.Platform.Android
         {
             return Task.Run(() =>
             {
-                using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
+                string file = IsolatedStore.PathOf(PropertyStoreFile);
+                if (!File.Exists(file))
+                    return null;
+                using (FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read))
+                using (XmlDictionaryReader reader = XmlDictionaryReader.CreateBinaryReader(stream, XmlDictionaryReaderQuotas.Max))
                 {
-                    if (!store.FileExists(PropertyStoreFile))
+                    if (stream.Length == 0)
                         return null;
-                    using (IsolatedStorageFileStream stream = store.OpenFile(PropertyStoreFile, FileMode.Open, FileAccess.Read))
-                    using (XmlDictionaryReader reader = XmlDictionaryReader.CreateBinaryReader(stream, XmlDictionaryReaderQuotas.Max))
+                    try
                     {
-                        if (stream.Length == 0)
-                            return null;
-                        try
-                        {
-                            var dcs = new DataContractSerializer(typeof(Dictionary<string, object>));
-                            return (IDictionary<string, object>)dcs.ReadObject(reader);
-                        }
-                        catch (Exception e)
-                        {
-                            Log.Warning("Xamarin.Forms PropertyStore", $"Exception while reading Application properties: {e}");
-                        }
+                        var dcs = new DataContractSerializer(typeof(Dictionary<string, object>));
+                        return (IDictionary<string, object>)dcs.ReadObject(reader);
+                    }
+                    catch (Exception e)
+                    {
+                        Log.Warning("Xamarin.Forms PropertyStore", $"Exception while reading Application properties: {e}");
                     }
                 }
                 return null;
@@ -49,27 +46,23 @@ namespace Xamarin.Forms.Platform.Android
             properties = new Dictionary<string, object>(properties);
             return Task.Run(() =>
             {
-                using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
+                string file = IsolatedStore.PathOf(PropertyStoreFile);
+                using (FileStream stream = new FileStream(file + ".tmp", FileMode.Create))
+                using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateBinaryWriter(stream))
                 {
-                    using (IsolatedStorageFileStream stream = store.OpenFile(PropertyStoreFile + ".tmp", FileMode.Create))
-                    using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateBinaryWriter(stream))
+                    try
                     {
-                        try
-                        {
-                            var dcs = new DataContractSerializer(typeof(Dictionary<string, object>));
-                            dcs.WriteObject(writer, properties);
-                            writer.Flush();
-                        }
-                        catch (Exception e)
-                        {
-                            Log.Warning("Xamarin.Forms PropertyStore", $"Exception while writing Application properties: {e}");
-                            return;
-                        }
+                        var dcs = new DataContractSerializer(typeof(Dictionary<string, object>));
+                        dcs.WriteObject(writer, properties);
+                        writer.Flush();
                     }
-                    if (store.FileExists(PropertyStoreFile))
-                        store.DeleteFile(PropertyStoreFile);
-                    store.MoveFile(PropertyStoreFile + ".tmp", PropertyStoreFile);
+                    catch (Exception e)
+                    {
+                        Log.Warning("Xamarin.Forms PropertyStore", $"Exception while writing Application properties: {e}");
+                        return;
+                    }
                 }
+                File.Move(file + ".tmp", file, true);
             });
         }
     }
