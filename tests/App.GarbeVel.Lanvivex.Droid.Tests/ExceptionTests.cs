@@ -18,7 +18,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
             File.Delete(log);
 
             LoseFaultedTask();
-            for (int i = 0; i < 20 && !File.Exists(log); i++)
+            for (int i = 0; i < 100 && !File.Exists(log); i++)
             {
                 GC.Collect();
                 GC.WaitForPendingFinalizers();

@@ -51,5 +51,22 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
                 MessagingCenter.Unsubscribe<object, WxMiniPaymentResult>(this, "WxMiniPaymentResult");
             }
         }
+
+        [Fact]
+        public void WXPayEntryActivity_asks_the_pay_plugin_for_its_WeChat_listener_and_closes()
+        {
+            var main = Device.Launch();
+            JniCalls.Clear();
+
+            var reply = new Intent(main, typeof(com.winton.LanvivexApp.wxapi.WXPayEntryActivity));
+            reply.PutExtra("_wxapi_command_type", 5);
+            reply.PutExtra("_wxapi_baseresp_errcode", -2);
+            main.StartActivity(reply);
+
+            // No WeChat pay is pending in the plugin, so it has no listener: the reply is dropped and
+            // the screen still closes.
+            Assert.Contains(JniCalls.Recorded, c => c.Name == "getWXListener");
+            Assert.Same(main, AndroidHost.TopActivity);
+        }
     }
 }

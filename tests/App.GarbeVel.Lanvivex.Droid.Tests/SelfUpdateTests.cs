@@ -70,7 +70,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
                 Assert.Equal(0, requests);
 
                 // Closing the alert ends the self-update, so a later one can start.
-                Device.Tap(PopupNavigation.Instance.PopupStack.Last(), TranslateCore.確認);
+                Device.Tap(PopupNavigation.Instance.PopupStack.Last(), TranslateCore.需要儲存權限才能安裝更新);
                 var updating = typeof(CoreAppService).GetProperty("IsSelfUpdating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 await Device.Until(() => !(bool)updating.GetValue(CoreAppService.Instance));
             }

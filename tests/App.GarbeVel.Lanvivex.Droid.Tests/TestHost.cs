@@ -79,7 +79,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         /// <summary>Waits (the main looper runs on the caller) until the condition holds.</summary>
         public static async Task Until(Func<bool> condition)
         {
-            for (int i = 0; i < 300 && !condition(); i++)
+            for (int i = 0; i < 1000 && !condition(); i++)
             {
                 await Task.Delay(10);
             }

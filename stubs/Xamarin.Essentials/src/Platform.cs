@@ -14,14 +14,19 @@ namespace Xamarin.Essentials
     public static partial class Platform
     {
         static ActivityLifecycleContextListener lifecycleListener;
+        static Application listenerApplication;
 
         public static Context AppContext => Application.Context;
 
         public static Activity CurrentActivity => lifecycleListener?.Activity;
 
+        /// <summary>Once per application (a new one is a new process).</summary>
         public static void Init(Application application)
         {
+            if (lifecycleListener != null && listenerApplication == application)
+                return;
             lifecycleListener = new ActivityLifecycleContextListener();
+            listenerApplication = application;
             application.RegisterActivityLifecycleCallbacks(lifecycleListener);
         }
 
