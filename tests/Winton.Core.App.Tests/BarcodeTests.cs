@@ -66,9 +66,9 @@ namespace Winton.Core.App.Tests
             page.Answers.Enqueue(p => Host.TapText(p, "no item 999"));
 
             Scan(view, "999");
-            await Host.Until(() => page.Shown.Count == 1 && page.Root.Children.Count == 1);
+            // the view is cleared once the alert has been answered
+            await Host.Until(() => page.Shown.Count == 1 && Host.Descendants(view).OfType<WuiEntry>().Single().Text == "");
             Assert.Equal(vibrations + 1, Host.Lib.Vibrations);
-            Assert.Equal("", Host.Descendants(view).OfType<WuiEntry>().Single().Text);
 
             Scan(view, "999");
             await Host.Until(() => searched.Count == 2);
