@@ -80,7 +80,16 @@ namespace App.GarbeVel.Lanvivex.Droid
                 client.QueryString["AppJsonData"] = jsonData;
             }
 
-            await client.DownloadFileTaskAsync(new Uri(options.Url), fullName);
+            try
+            {
+                await client.DownloadFileTaskAsync(new Uri(options.Url), fullName);
+            }
+            catch
+            {
+                // A failed download leaves no file behind to be taken later as a cached copy.
+                File.Delete(fullName);
+                throw;
+            }
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace App.GarbeVel.Lanvivex.Droid
 {
     /// <summary>
     /// The Forms application MainActivity loads: registers the platform services the shared code
-    /// asks DependencyService for, sets the texts and CoreAppService going, and shows the root
+    /// asks DependencyService for, sets the texts, CoreAppService and the theme going, and shows the root
     /// CorePkgPage inside the NavigationPage that CoreAppService and CorePkgManager navigate from.
     /// </summary>
     public class App : Xamarin.Forms.Application
@@ -36,6 +36,7 @@ namespace App.GarbeVel.Lanvivex.Droid
                 GoLogout = GoLogout,
                 PreventUpgradeApis = () => new List<string>()
             });
+            CoreThemeService.Instance.Init(new CoreThemeInitialOption { SvgSourcePath = "App.GarbeVel.Lanvivex.Droid.Svg" });
 
             ViewModel = new AppViewModel();
             MainPage = new NavigationPage(new CorePkgPage { Title = "Lanvivex" });

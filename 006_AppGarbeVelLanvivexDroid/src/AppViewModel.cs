@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Winton.Core.Mobile;
+using Winton.Core.Mobile.Component;
 using Xamarin.Forms;
 
 namespace App.GarbeVel.Lanvivex.Droid
@@ -12,11 +13,6 @@ namespace App.GarbeVel.Lanvivex.Droid
     /// </summary>
     public class AppViewModel
     {
-        /// <summary>
-        /// The notification last handled, as NotificationService stored it (JSON).
-        /// </summary>
-        public string LastNotification { get; private set; }
-
         public void HandleNewToken()
         {
             Application.Current?.SavePropertiesAsync();
@@ -28,8 +24,9 @@ namespace App.GarbeVel.Lanvivex.Droid
         }
 
         /// <summary>
-        /// Takes the stored notification (so it is handled once) and, when it asks for an alert,
-        /// shows its title and body (FCM "gcm.notification.*" or Baidu "title"/"description").
+        /// Takes the stored notification (so it is handled once) and shows its title and body (FCM
+        /// "gcm.notification.*" or Baidu "title"/"description"): for the user to confirm when it asks
+        /// for that, else as an alert when it asks for one.
         /// </summary>
         public Task HandleNotification()
         {
@@ -39,15 +36,19 @@ namespace App.GarbeVel.Lanvivex.Droid
                 return Task.CompletedTask;
             }
             LanvivexAppProperties.NotificationData = null;
-            LastNotification = data;
 
             var message = JObject.Parse(data);
-            if (message.Value<bool?>("showAlert") != true)
+            var shouldConfirm = message.Value<bool?>("shouldConfirm") == true;
+            if (!shouldConfirm && message.Value<bool?>("showAlert") != true)
             {
                 return Task.CompletedTask;
             }
             var title = (string)message["gcm.notification.title"] ?? (string)message["title"];
             var body = (string)message["gcm.notification.body"] ?? (string)message["description"];
+            if (shouldConfirm)
+            {
+                return CoreAppService.Instance.Alert(body, new CoreAlertPageOption { Title = title, DisplayType = CoreAlertDisplayType.Window });
+            }
             return CoreAppService.Instance.Alert(string.IsNullOrEmpty(title) ? body : title + "\n" + body);
         }
     }

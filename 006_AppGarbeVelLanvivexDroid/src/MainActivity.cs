@@ -126,12 +126,15 @@ namespace App.GarbeVel.Lanvivex.Droid
             Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
             // The camera and open-file requests go on only when granted: a refusal would otherwise start
-            // the camera without the permission, or ask for storage again without end.
+            // the camera without the permission, or ask for storage again without end. A refused
+            // camera answers as a cancelled one: no picture.
             bool granted = System.Array.TrueForAll(grantResults, r => r == Android.Content.PM.Permission.Granted);
             if (requestCode == AFTER_REQUEST_CAMERA_PERMISSION)
             {
                 if (granted)
                     CameraProvider.AfterGrantCameraPermission();
+                else
+                    CameraProvider.OnResult(requestCode, Result.Canceled, null, ContentResolver);
                 return;
             }
             else if (requestCode == AFTER_BQCODE_REQUEST_CAMERA_PERMISSION)

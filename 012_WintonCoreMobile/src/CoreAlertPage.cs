@@ -100,10 +100,8 @@ namespace Winton.Core.Mobile
 
             content.OnTapped(async (s, e) =>
             {
-                // The result is set before popping. The later TrySetResult in OnDisappearing is
-                // then a no-op.
-                TCS.TrySetResult(true);
                 await Navigation.PopPopupAsync();
+                TCS.TrySetResult(true);
             });
 
             // The label sits in a ScrollView so a long message can scroll inside the note.
@@ -197,8 +195,8 @@ namespace Winton.Core.Mobile
             }
             ok.OnTapped(async (s, e) =>
             {
-                TCS.TrySetResult(true);
                 await Navigation.PopPopupAsync();
+                TCS.TrySetResult(true);
             });
             sl.Children.Add(ok);
 

@@ -345,8 +345,7 @@ namespace Winton.Core.Mobile
 
         /// <summary>
         /// Plain post without prompt handling. A missing Data still counts as success with a
-        /// default model. A body status of 401 lands in the general catch and is alerted with its
-        /// exception message.
+        /// default model. A body status of 401 stops without a second alert.
         /// </summary>
         public async Task<(bool success, T model)> PostAsync<T>(RemoteHttpOptions options)
         {
@@ -373,6 +372,10 @@ namespace Winton.Core.Mobile
                         await CoreAppService.Instance.HideLoading();
                     }
                 }
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return (false, default(T));
             }
             catch (Exception ex)
             {
@@ -433,9 +436,7 @@ namespace Winton.Core.Mobile
 
             try
             {
-                // Unlike PurePostAsync, a leading "/" is not stripped here, so such a url resolves
-                // from the host root.
-                response = await this.Client.PostAsync(url, multiContent);
+                response = await this.Client.PostAsync(url.StartsWith("/") ? url.Substring(1) : url, multiContent);
                 if (response.StatusCode != HttpStatusCode.InternalServerError)
                 {
                     response.EnsureSuccessStatusCode();

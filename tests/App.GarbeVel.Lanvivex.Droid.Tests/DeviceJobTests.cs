@@ -57,15 +57,16 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         }
 
         [Fact]
-        public void A_refused_camera_permission_does_not_start_the_camera()
+        public async Task A_refused_camera_permission_does_not_start_the_camera_and_gives_no_picture()
         {
             var main = LaunchWithApps();
             AndroidHost.PermissionAnswer = p => false;
 
             var task = DependencyService.Get<ICameraProvider>().TakePictureAsync();
 
+            await Device.Until(() => task.IsCompleted);
+            Assert.Null(await task);
             Assert.Same(main, AndroidHost.TopActivity);
-            Assert.False(task.IsCompleted);
         }
 
         [Fact]

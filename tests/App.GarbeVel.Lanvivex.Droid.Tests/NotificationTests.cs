@@ -3,7 +3,9 @@ using System.Linq;
 using Android.App;
 using Android.Content;
 using App.GarbeVel.Lanvivex.Droid.Services.Notification;
-using Newtonsoft.Json.Linq;
+using System.Threading.Tasks;
+using Rg.Plugins.Popup.Services;
+using Winton.Core.App;
 using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
@@ -29,25 +31,27 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         }
 
         [Fact]
-        public void A_notification_that_launched_the_app_is_handled_once_the_app_has_started()
+        public async Task A_notification_that_launched_the_app_is_shown_once_the_app_has_started()
         {
-            Device.Launch(new Dictionary<string, string> { ["lanvivex_action"] = "notification_clicked", ["NotificationData"] = "{\"title\":\"Parcel\"}" });
+            Device.Launch(new Dictionary<string, string> { ["lanvivex_action"] = "notification_clicked", ["NotificationData"] = "{\"title\":\"Parcel\",\"description\":\"At the door\"}" });
 
-            var handled = JObject.Parse(Device.App.ViewModel.LastNotification);
-            Assert.Equal("Parcel", (string)handled["title"]);
-            Assert.True((bool)handled["shouldConfirm"]);
+            var popup = await Device.Popup();
+            Assert.True(Device.Shows(popup, "Parcel") && Device.Shows(popup, "At the door"));
             Assert.Null(LanvivexAppProperties.NotificationData);
+            Device.Tap(popup, TranslateCore.確認);
+            Assert.Empty(PopupNavigation.Instance.PopupStack);
         }
 
         [Fact]
-        public void A_tapped_notification_reaches_the_running_app_through_ProxyActivity()
+        public async Task A_tapped_notification_reaches_the_running_app_through_ProxyActivity()
         {
             var main = Device.Launch();
 
-            NotificationService.NotifyClicked(Application.Context, "{\"gcm.notification.rowId\":\"42\"}");
+            NotificationService.NotifyClicked(Application.Context, "{\"gcm.notification.title\":\"Order 42\",\"gcm.notification.body\":\"Paid\"}");
 
             Assert.Same(main, Android.Host.AndroidHost.TopActivity);
-            Assert.Equal("42", (string)JObject.Parse(Device.App.ViewModel.LastNotification)["id"]);
+            var popup = await Device.Popup();
+            Assert.True(Device.Shows(popup, "Order 42") && Device.Shows(popup, "Paid"));
         }
 
         [Fact]

@@ -58,7 +58,8 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
             var main = Device.Launch();
             JniCalls.Clear();
 
-            var reply = new Intent(main, typeof(com.winton.LanvivexApp.wxapi.WXPayEntryActivity));
+            // WeChat starts the reply activity by its class name.
+            var reply = new Intent().SetComponent(new ComponentName(main.PackageName, "com.winton.garbeVel.wxapi.WXPayEntryActivity"));
             reply.PutExtra("_wxapi_command_type", 5);
             reply.PutExtra("_wxapi_baseresp_errcode", -2);
             main.StartActivity(reply);

@@ -108,6 +108,37 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
                 Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(center.GetProductPicturePath(options, "p1.jpg")));
             }
         }
+
+        [Fact]
+        public async Task A_failed_download_leaves_no_file_and_is_asked_again()
+        {
+            Device.Launch();
+            var center = DependencyService.Get<IWebFileCenter>(DependencyFetchTarget.NewInstance);
+            var results = new System.Collections.Generic.List<bool>();
+            center.OnFileDownloaded += (s, e) => results.Add(e.FileSaved);
+            int requests = 0;
+            using (var server = Loopback.Serve(ctx =>
+            {
+                if (++requests == 1)
+                {
+                    ctx.Response.StatusCode = 404;
+                    return;
+                }
+                ctx.Response.OutputStream.Write(new byte[] { 7 }, 0, 1);
+            }, out var url))
+            {
+                var options = new WebFileCenterOptions { Url = url, CustId = "C8", Headers = new System.Collections.Generic.Dictionary<string, string>() };
+
+                await center.DownloadWbwimgePicture(options, "w1.jpg");
+                await Device.Until(() => results.Count > 0);
+                Assert.False(File.Exists(center.GetWbwimgePicturePath(options, "w1.jpg")));
+
+                await center.DownloadWbwimgePicture(options, "w1.jpg");
+                await Device.Until(() => results.Contains(true));
+                Assert.Equal(2, requests);
+                Assert.Equal(new byte[] { 7 }, File.ReadAllBytes(center.GetWbwimgePicturePath(options, "w1.jpg")));
+            }
+        }
     }
 
     /// <summary>A loopback HTTP server on a free port.</summary>

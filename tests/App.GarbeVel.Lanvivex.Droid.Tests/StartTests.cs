@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.Host;
 using App.GarbeVel.Lanvivex.Droid.Renderer;
-using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Services;
 using Winton.Core.App;
 using Winton.Core.App.Service;
@@ -30,14 +29,14 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         }
 
         [Fact]
-        public void A_second_launch_reaches_the_running_MainActivity_through_OnNewIntent()
+        public async Task A_second_launch_reaches_the_running_MainActivity_through_OnNewIntent()
         {
             var main = Device.Launch();
 
             Android.App.Application.Context.StartActivity(Launcher.LaunchIntent(typeof(SplashActivity), new Dictionary<string, string> { ["title"] = "Parcel" }));
 
             Assert.Same(main, AndroidHost.TopActivity);
-            Assert.Equal("Parcel", (string)JObject.Parse(Device.App.ViewModel.LastNotification)["title"]);
+            Assert.True(Device.Shows(await Device.Popup(), "Parcel"));
         }
 
         [Fact]

@@ -76,6 +76,13 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
             }
         }
 
+        /// <summary>Waits until a popup is shown and returns the one on top.</summary>
+        public static async Task<Rg.Plugins.Popup.Pages.PopupPage> Popup()
+        {
+            await Until(() => PopupNavigation.Instance.PopupStack.Count > 0);
+            return PopupNavigation.Instance.PopupStack.Last();
+        }
+
         /// <summary>Waits (the main looper runs on the caller) until the condition holds.</summary>
         public static async Task Until(Func<bool> condition)
         {

@@ -39,6 +39,17 @@ namespace Winton.Core.Mobile.Tests
             Assert.Empty(Host.Popups);
         }
 
+        [Fact]
+        public async Task A_confirm_right_after_an_alert_stays_on_screen()
+        {
+            // Off the test's context the caller resumes inline, as soon as the alert answers.
+            var result = Task.Run(async () => { await App.Alert("note"); return await App.Confirm("next?"); });
+            Host.Tap(await Host.Popup<CoreAlertPage>(), "note");
+            Host.Tap(await Host.Popup<CoreConfirmPage>(), TranslateCore.確定);
+            Assert.True(await result);
+            Assert.Empty(Host.Popups);
+        }
+
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
@@ -119,8 +130,10 @@ namespace Winton.Core.Mobile.Tests
             var result = App.ShowSelector(new CoreSelectorPageOption { Options = Cities() });
             var page = await Host.Popup<CoreSelectorPage>();
             var list = Host.Find<ListView>(page);
+            var full = list.ItemsSource;
             Host.Find<Entry>(page).Text = "an";
-            await Host.Until(() => page.IsFilterMode && ((IEnumerable<MobileTextValueModel>)list.ItemsSource).Any());
+            // The filtered source replaces the full one only after IsFilterMode is set.
+            await Host.Until(() => list.ItemsSource != null && list.ItemsSource != full);
 
             var rows = ((IEnumerable<MobileTextValueModel>)list.ItemsSource).ToList();
             Assert.Equal(new[] { "Banana bay", "Tainan" }, rows.Select(r => r.Text));

@@ -115,7 +115,7 @@ namespace Winton.Core.Mobile.Tests
             Assert.Equal(3, grid.Children.Count);
             Assert.False(NavigationPage.GetHasBackButton(page));
             var icon = Host.All(Right(page)).OfType<SvgCachedImage>().Single();
-            Assert.Equal("resource://Lanvivex.Svg.add.svg", ((UriImageSource)icon.Source).Uri.OriginalString);
+            Assert.Equal("resource://App.GarbeVel.Lanvivex.Droid.Svg.add.svg", ((UriImageSource)icon.Source).Uri.OriginalString);
             Assert.Equal(20, icon.WidthRequest);
             Assert.Equal(20, icon.HeightRequest);
 

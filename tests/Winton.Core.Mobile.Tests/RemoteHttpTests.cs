@@ -69,13 +69,30 @@ namespace Winton.Core.Mobile.Tests
         }
 
         [Fact]
-        public async Task Status_401_alerts_the_login_message_and_stops()
+        public async Task Status_401_alerts_the_login_message_once_and_stops()
         {
             server.Answer = body => new { Status = "401", Data = new { Message = "please log in" } };
             var call = http.PostAsync(Options());
             Host.Tap(await Host.Popup<CoreAlertPage>(), "please log in");
             var (result, model) = await call;
             Assert.False(result.IsContinue);
+
+            var plain = http.PostAsync<Reply>(new RemoteHttpOptions { Url = "/Order/Save", Param = new Ask() });
+            Host.Tap(await Host.Popup<CoreAlertPage>(), "please log in");
+            await Task.WhenAny(plain, Task.Delay(2000));
+            Assert.True(plain.IsCompleted, "a second alert waits on screen");
+            Assert.False((await plain).success);
+            Assert.Empty(Host.Popups);
+        }
+
+        [Fact]
+        public async Task Upload_goes_under_the_site_path()
+        {
+            server.Answer = body => new { Data = new { Name = "a.jpg" } };
+            var (ok, model) = await http.UploadFileAsync<Reply>(new RemoteHttpOptions { Url = "/Files/Upload", FileBytes = new byte[] { 1, 2 }, FileName = "a.jpg" });
+            Assert.True(ok);
+            Assert.Equal("a.jpg", model.Name);
+            Assert.Equal("/api/Files/Upload", server.Requests.Single().Path);
         }
 
         /// <summary>The app's log out goes back to its root page.</summary>

@@ -46,7 +46,6 @@ namespace Winton.Core.Mobile.Tests
             {
                 CoreAppService.Instance.Init(options);
             }
-            CoreThemeService.Instance.Init(new CoreThemeInitialOption { SvgSourcePath = "Lanvivex.Svg" });
         }
 
         /// <summary>The app's package: its manifest and drawables by their aapt ids.</summary>
@@ -147,7 +146,7 @@ namespace Winton.Core.Mobile.Tests
                 HttpListenerContext context;
                 try { context = await listener.GetContextAsync(); } catch { return; }
                 var text = new StreamReader(context.Request.InputStream).ReadToEnd();
-                var body = text.Length > 0 ? JObject.Parse(text) : null;
+                var body = text.StartsWith("{") ? JObject.Parse(text) : null;
                 lock (Requests) Requests.Add((context.Request.Url.AbsolutePath, body));
                 OnRequest?.Invoke();
                 var answer = Answer(body);

@@ -30,13 +30,23 @@ namespace Winton.Core.Mobile.Tests
         public void MainIcon_recolours_only_another_colour()
         {
             var main = Theme.MainIcon("back", 25, 25);
-            Assert.Equal("resource://Lanvivex.Svg.back.svg", ((UriImageSource)main.Source).Uri.OriginalString);
+            Assert.Equal("resource://App.GarbeVel.Lanvivex.Droid.Svg.back.svg", ((UriImageSource)main.Source).Uri.OriginalString);
             Assert.Null(main.ReplaceStringMap);
             Assert.Equal(25, main.WidthRequest);
 
             var red = Theme.MainIcon("back", "#FF0000");
             Assert.Equal("fill=\"#FF0000\"", red.ReplaceStringMap["fill=\"#00C752\""]);
             Assert.Equal(-1, red.WidthRequest);
+        }
+
+        [Fact]
+        public void The_icons_the_code_names_are_in_the_app()
+        {
+            foreach (var icon in new[] { "back", "bottomLine" })
+            {
+                var source = ((UriImageSource)Theme.MainIcon(icon).Source).Uri.OriginalString;
+                Assert.NotNull(typeof(global::App.GarbeVel.Lanvivex.Droid.App).Assembly.GetManifestResourceStream(source.Substring("resource://".Length)));
+            }
         }
 
         [Fact]

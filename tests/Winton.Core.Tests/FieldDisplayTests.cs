@@ -31,6 +31,8 @@ namespace Winton.Core.Tests
             { FieldDefinition.New("A", "a", FieldType.NUMBER).DecimalPrecision(18, 2).ZeroDisplaySpace().AppendText("%"), 0.004m, "" },
             { FieldDefinition.New("A", "a", FieldType.NUMBER).Currency(), 1234567.5m, "1,234,567.5" },
             { FieldDefinition.New("A", "a", FieldType.NUMBER).Currency().NotCurrency(), 1234567.5m, "1234567.5" },
+            { FieldDefinition.New("A", "a", FieldType.NUMBER).NotValidate(), 12.345m, "12.345" },
+            { FieldDefinition.New("A", "a", FieldType.NUMBER).NotValidate(), 0m, "0" },
         };
 
         [Theory]

@@ -67,13 +67,13 @@ namespace Winton.Lanvivex.Service.Pcl.Tests
             var input = new Wbp5030AppOnePageInputModel
             {
                 FixedFields = Columns("storeId"),
-                NonfixedFields = Columns("totalAmount", "bwit002", "bwit001"),
+                NonfixedFields = Columns("totalAmount", "bwit002", "productSpec", "bwit001", "bwit003"),
             };
-            Assert.Equal(new[] { "storeId", "bwit001", "bwit002", "totalAmount" },
+            Assert.Equal(new[] { "storeId", "bwit001", "bwit002", "bwit003", "productSpec", "totalAmount" },
                 input.GetCustomExportColumnsA().ConvertAll(c => c.Field));
-            Assert.Equal(new[] { "storeId", "bwit001", "bwit002", "totalAmount" },
+            Assert.Equal(new[] { "storeId", "bwit003", "productSpec", "bwit001", "bwit002", "totalAmount" },
                 input.GetCustomExportColumnsB().ConvertAll(c => c.Field));
-            Assert.Equal(new[] { "storeId", "totalAmount", "bwit002", "bwit001" },
+            Assert.Equal(new[] { "storeId", "totalAmount", "bwit002", "productSpec", "bwit001", "bwit003" },
                 input.GetExportColumns().ConvertAll(c => c.Field));
         }
 
@@ -147,13 +147,14 @@ namespace Winton.Lanvivex.Service.Pcl.Tests
 
         [Theory]
         [InlineData(BillStates.已提交, null, true)]
-        [InlineData(BillStates.已完成, BillDeliveryStates.解消, true)]
-        [InlineData(BillStates.已提交, (BillDeliveryStates)7, false)]
-        public void An_approved_WebPOS_order_can_be_deleted_until_it_is_delivered(BillStates state, BillDeliveryStates? delivery, bool expected)
+        [InlineData(BillStates.已完成, -1, true)]
+        [InlineData(BillStates.已提交, 7, false)]
+        public void An_approved_WebPOS_order_can_be_deleted_until_it_is_delivered(BillStates state, int? k1mf203, bool expected)
         {
+            // K1mf203 as the server sends it: unset, -1 (cancelled) or another delivery state.
             var order = new Wbw3001Wbik1mf
             {
-                K1mf006 = true, IsWebPos = true, BillState = (int)state, K1mf203 = (int?)delivery,
+                K1mf006 = true, IsWebPos = true, BillState = (int)state, K1mf203 = k1mf203,
                 Kadt054 = true, Kadt055 = new DateTime(2024, 1, 1), K1mf003 = new DateTime(2024, 1, 2),
             };
             Assert.Equal(expected, order.IsDisplayDeleteButton);

@@ -64,7 +64,7 @@ namespace Winton.Core.MicroOrm
                 return value;
             }
             var scale = forceScale ?? null;
-            if (scale == null && decimalPrecisionAttr != null)
+            if (scale == null && decimalPrecisionAttr != null && decimalPrecisionAttr.ValidateTime != ValidateAt.Never)
             {
                 scale = decimalPrecisionAttr.Scale;
             }
@@ -124,14 +124,14 @@ namespace Winton.Core.MicroOrm
                 }
             }
             var scale = forceScale ?? null;
-            if (scale == null && decimalPrecisionAttr != null)
+            if (scale == null && decimalPrecisionAttr != null && decimalPrecisionAttr.ValidateTime != ValidateAt.Never)
             {
                 scale = decimalPrecisionAttr.Scale;
             }
             // A null value with a scale is rounded as 0, so it shows as 0 rather than null.
             var _decimal = (scale == null) ? dvalue : Math.Round(dvalue.Safe(0M), scale.Safe(0), MidpointRounding.AwayFromZero);
             // The zero test runs after rounding, so 0.004 at scale 2 also shows blank.
-            if (_decimal == 0 && zeroDisplaySpaceAttr != null)
+            if (_decimal == 0 && zeroDisplaySpaceAttr != null && zeroDisplaySpaceAttr.ValidateTime != ValidateAt.Never)
             {
                 return string.Empty;
             }

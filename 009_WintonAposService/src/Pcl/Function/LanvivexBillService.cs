@@ -34,11 +34,12 @@ namespace Winton.Apos.Service.Pcl.Function
     }
 
     /// <summary>
-    /// Delivery states held in K1mf203; an unset value is read as 0, 未纳品 (not delivered).
+    /// Delivery states held in K1mf203; an unset value is read as 0, 未纳品 (not delivered). 0 and
+    /// -1 are the two states of an order not yet taken, as the WBW3001 SQL reads K1MF203.
     /// </summary>
     public enum BillDeliveryStates
     {
-        未纳品,
-        解消,
+        未纳品 = 0,
+        解消 = -1,
     }
 }

@@ -31,7 +31,10 @@ namespace Android.Host
 		public static string VersionName { get; set; } = "1.0";
 		public static int VersionCode { get; set; } = 1;
 
-		// Reads package, versionName and versionCode from the app's AndroidManifest.xml.
+		// The activity class names the manifest declares; with the [Activity] types, the activities Android can start.
+		internal static readonly HashSet<string> ManifestActivities = new HashSet<string> ();
+
+		// Reads package, versionName, versionCode and the declared activities from the app's AndroidManifest.xml.
 		public static void LoadManifest (string manifestPath)
 		{
 			var doc = System.Xml.Linq.XDocument.Load (manifestPath);
@@ -41,6 +44,9 @@ namespace Android.Host
 			VersionName = (string) root.Attribute (android + "versionName") ?? VersionName;
 			if (int.TryParse ((string) root.Attribute (android + "versionCode"), out var code))
 				VersionCode = code;
+			ManifestActivities.Clear ();
+			foreach (var activity in root.Descendants ("activity"))
+				ManifestActivities.Add ((string) activity.Attribute (android + "name"));
 		}
 
 		// Where the app's private files (FilesDir, CacheDir, external files) live; a fresh temp folder by default.

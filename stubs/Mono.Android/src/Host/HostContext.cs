@@ -160,17 +160,20 @@ namespace Android.Host
 					types = e.Types.Where (t => t != null).ToArray ();
 				}
 				foreach (var t in types)
-					if (typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract && t.GetCustomAttribute<ActivityAttribute> () != null)
+					if (typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract && IsDeclared (t))
 						yield return t;
 			}
 		}
+
+		// Android starts only an activity that the manifest declares ([Activity] writes its entry).
+		static bool IsDeclared (Type t) => t.GetCustomAttribute<ActivityAttribute> () != null || AndroidHost.ManifestActivities.Contains (ClassName (t));
 
 		internal static Type ResolveType (Intent intent)
 		{
 			var cmp = intent.Component;
 			if (cmp != null) {
 				if (cmp.ManagedType != null)
-					return typeof (Activity).IsAssignableFrom (cmp.ManagedType) ? cmp.ManagedType : null;
+					return typeof (Activity).IsAssignableFrom (cmp.ManagedType) && IsDeclared (cmp.ManagedType) ? cmp.ManagedType : null;
 				return ActivityTypes ().FirstOrDefault (t => ClassName (t) == cmp.ClassName);
 			}
 			return Candidates (intent).FirstOrDefault ();

@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 using Android.Util;
 using Com.Pelvotor.Pppay.Unify;
@@ -11,6 +12,7 @@ namespace com.winton.LanvivexApp.wxapi
     /// <summary>
     /// The wallet app returns here after paying; the result is forwarded, then the screen closes.
     /// </summary>
+    [Activity(Name = "com.winton.garbeVel.wxapi.WXPayEntryActivity", Exported = true, LaunchMode = LaunchMode.SingleTop)]
     public class WXPayEntryActivity : Activity, IWXAPIEventHandler
     {
         private IWXAPI api;
