@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Vivo.Push.Ups {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vivo.push.ups']/interface[@name='CallbackResult']"
-	[Register ("com/vivo/push/ups/ICallbackResult", "", "Com.Vivo.Push.Ups.ICallbackResultInvoker")]
+	[Register ("com/vivo/push/ups/CallbackResult", "", "Com.Vivo.Push.Ups.ICallbackResultInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"R"})]
 	public interface ICallbackResult : IJavaObject {
 
