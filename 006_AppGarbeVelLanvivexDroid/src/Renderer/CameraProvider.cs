@@ -41,6 +41,11 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             if (Services.SdkVersionUtils.IsAfter24())
             {
                 CameraIntent = TaskPictureByFileProvider();
+                if (CameraIntent == null)
+                {
+                    TCS.TrySetResult(null);
+                    return TCS.Task;
+                }
                 // When permission is missing the request is only queued; the camera is started
                 // later by AfterGrantCameraPermission, which reuses the static CameraIntent.
                 if (!CheckCameraPermission())
