@@ -7,15 +7,18 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
 {
     public class VoiceService : IVoiceProvider
     {
+        private static ToneGenerator toneSuccess;
+        private static ToneGenerator toneFailed;
+
         public void Success()
         {
-            ToneGenerator toneSuccess = new ToneGenerator(Stream.Notification, 100);
+            if (toneSuccess == null) toneSuccess = new ToneGenerator(Stream.Notification, 100);
             toneSuccess.StartTone(Tone.CdmaLowSls, 500);
 
         }
         public void Fail()
         {
-            ToneGenerator toneFailed = new ToneGenerator(Android.Media.Stream.Alarm, 100);
+            if (toneFailed == null) toneFailed = new ToneGenerator(Android.Media.Stream.Alarm, 100);
             toneFailed.StartTone(Tone.SupError, 500);
         }
     }
