@@ -43,6 +43,15 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
         }
 
         [Fact]
+        public async Task A_push_launch_whose_text_holds_quotes_shows_it_as_sent()
+        {
+            Device.Launch(new Dictionary<string, string> { ["gcm.notification.title"] = "Order \"42\"", ["gcm.notification.body"] = "C:\\Paid" });
+
+            var popup = await Device.Popup();
+            Assert.True(Device.Shows(popup, "Order \"42\"") && Device.Shows(popup, "C:\\Paid"));
+        }
+
+        [Fact]
         public async Task A_tapped_notification_reaches_the_running_app_through_ProxyActivity()
         {
             var main = Device.Launch();

@@ -349,7 +349,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Services.Notification
                 var dataList = new List<string>();
                 foreach (var key in intent.Extras.KeySet())
                 {
-                    dataList.Add("\"" + key + "\" : \"" + intent.GetStringExtra(key) + "\"");
+                    dataList.Add(JSONObject.Quote(key) + " : " + JSONObject.Quote(intent.GetStringExtra(key)));
                 }
                 notificationContent = "{" + string.Join(',', dataList) + "}";
             }
