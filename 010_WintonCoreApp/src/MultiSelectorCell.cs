@@ -160,6 +160,7 @@ namespace Winton.Core.App
         protected override void OnBindingContextChanged()
         {
             base.OnBindingContextChanged();
+            this.MainLayout.Children[0].IsVisible = true;
             // The cast assumes the binding context is a T; a null context with a value-type T
             // would throw.
             var viewModel = (T)this.BindingContext;
