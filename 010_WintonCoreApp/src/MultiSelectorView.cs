@@ -19,7 +19,7 @@ namespace Winton.Core.App
         /// shows a filter.
         /// </summary>
         public MultiSelectorView(string title, IList<TextValueModel> datas, string cancel = null, bool? isHalfPage = default)
-            : base(new MultiSelectorViewOption<TextValueModel>
+            : base(new MultiSelectorViewOption
                 {
                     Title = title, Options = datas, Cancel = cancel, IsHalfPage = isHalfPage, IsDisableFilter = isHalfPage.IsTrue()
                 })
