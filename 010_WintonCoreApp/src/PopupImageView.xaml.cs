@@ -197,6 +197,9 @@ namespace Winton.Core.App
           }
           break;
       }
+      if (ImgUrls.Count == 0) {
+        return;
+      }
       // A new image always starts unrotated and at full scale.
       ImgProduct.Rotation = 0;
       ImgProduct.ScaleTo(1, 250);
