@@ -651,7 +651,7 @@ namespace Winton.Core.App
             {
                 try
                 {
-                    HttpResponseMessage response = await this.Client.GetAsync(options.Url);
+                    HttpResponseMessage response = await this.Client.GetAsync(options.Url.StartsWith("/") ? options.Url.Substring(1) : options.Url);
                     // Unlike the JSON calls, a 500 body is stored as the file content and reported
                     // as success.
                     if (response.StatusCode != System.Net.HttpStatusCode.InternalServerError)
