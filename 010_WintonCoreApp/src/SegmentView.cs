@@ -180,8 +180,8 @@ namespace Winton.Core.App
             }
             segmentView.SegmentItems.Clear();
             segmentView.mainLayout.Children.Clear();
-            // A null ItemsSource throws here, since the list is enumerated without a check.
-            foreach (var item in segmentView.ItemsSource)
+            // A null ItemsSource leaves the view with no items.
+            foreach (var item in segmentView.ItemsSource ?? Enumerable.Empty<TextValueModel>())
             {
                 var segmentItem = new SegmentItem(item)
                 {
