@@ -88,8 +88,7 @@ namespace Winton.Core.App
 
         /// <summary>
         /// Wraps a handler so taps are ignored while the trigger is disabled. It is disabled before
-        /// awaiting and enabled again afterwards. If the handler throws, the re-enable line is
-        /// never reached and the trigger stays disabled.
+        /// awaiting and enabled again afterwards, even if the handler throws.
         /// </summary>
         public static EventHandler<T> SingleTapped<T>(View trigger,Func<object, T,Task> even)
         {
@@ -98,8 +97,14 @@ namespace Winton.Core.App
                  if (trigger.IsEnabled)
                  {
                      trigger.IsEnabled = false;
-                     await even(s, e);
-                     trigger.IsEnabled = true;
+                     try
+                     {
+                         await even(s, e);
+                     }
+                     finally
+                     {
+                         trigger.IsEnabled = true;
+                     }
                  }
              });
         }
@@ -114,8 +119,14 @@ namespace Winton.Core.App
                 if (trigger.IsEnabled)
                 {
                     trigger.IsEnabled = false;
-                    await even(s, e);
-                    trigger.IsEnabled = true;
+                    try
+                    {
+                        await even(s, e);
+                    }
+                    finally
+                    {
+                        trigger.IsEnabled = true;
+                    }
                 }
             });
         }
