@@ -102,8 +102,14 @@ namespace Winton.Core.App
 				if (button.IsEnabled)
 				{
 					button.IsEnabled = false;
-					await even.Invoke(s, e);
-					button.IsEnabled = true;
+					try
+					{
+						await even.Invoke(s, e);
+					}
+					finally
+					{
+						button.IsEnabled = true;
+					}
 				}
 			};
 		}
