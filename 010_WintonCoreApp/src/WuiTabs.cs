@@ -164,7 +164,7 @@ namespace Winton.Core.App
             var columns = new ColumnDefinitionCollection();
             var rows = new RowDefinitionCollection();
 
-            foreach (var item in me.ItemsSource)
+            foreach (var item in me.ItemsSource ?? Enumerable.Empty<TextValueModel>())
             {
                 columns.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
             }
@@ -175,7 +175,7 @@ namespace Winton.Core.App
             me._mainLayout.RowDefinitions = rows;
 
             var index = 0;
-            foreach (var item in me.ItemsSource)
+            foreach (var item in me.ItemsSource ?? Enumerable.Empty<TextValueModel>())
             {
                 var wuiTab = new WuiTab(item, me._activeColor, me._unactiveColor, me._fontSize);
                 wuiTab.CheckedChanged += me.OnCheckedChanged;
