@@ -73,7 +73,7 @@ namespace Winton.Core
                         oldValue = item.Value;
 
                         //更換名稱
-                        string newName = oldKey.Replace(oldTableName, name);
+                        string newName = oldKey.Replace(oldTableName.ToUpper(), name);
                         oldValue.SetIndexName(newName);
                     }
                 }
@@ -868,7 +868,8 @@ namespace Winton.Core
             //4.SP用 GenerateNewTableSql 代替
             //5.將 identity 的判斷一併產生 into 的SQL
             var suffix = this.TableName + "_" + TypeExtension.GetTimestamp(DateTime.Now);
-            var haveIdentity = targetTable.HasIdentityField();
+            var haveIdentity = this.ColumnDefs.Any(c => c.Value.IsIdentity()
+                && targetTable.ColumnDefs.TryGetValue(c.Key, out SpTableColumnModel oldColumn) && oldColumn != null);
 
             //1.2.舊索引 Index，記錄舊Table的全部欄位到TSQL中
             foreach (var item in targetTable.IndexDefs)
@@ -899,19 +900,18 @@ namespace Winton.Core
             // unless IDENTITY_INSERT is ON.
             if (haveIdentity)
             {
-                //5.1 當 舊Table 有 identity，要ON 才可寫入
+                //5.1 當 新Table 的 identity 欄位舊Table 也有，要ON 才可寫入
                 _AddUpgrateSql("SET IDENTITY_INSERT " + this.TableName + " ON");
             }
 
             //5.2 當 舊Table 從 查詢Table 過來 identity 要分開判別
-            _AddUpgrateSql(GetInsertIntoSql(suffix, targetTable));
-
-            //6.Drop 源 Table Name
-            _AddUpgrateSql("Drop Table " + suffix);
+            //6.Drop 源 Table Name (same batch, only when the insert succeeded)
+            _AddUpgrateSql(GetInsertIntoSql(suffix, targetTable)
+                + "\r\nIF @@ERROR = 0 Drop Table " + suffix);
 
             if (haveIdentity)
             {
-                //5.3 當 舊Table 有 identity，要 OFF 才可寫入
+                //5.3 當 新Table 的 identity 欄位舊Table 也有，寫入後要 OFF
                 _AddUpgrateSql("SET IDENTITY_INSERT " + this.TableName + " OFF");
             }
         }

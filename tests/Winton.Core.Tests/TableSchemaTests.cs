@@ -69,7 +69,22 @@ namespace Winton.Core.Tests
             Assert.StartsWith("MoveTable: Code isDiffType varchar int", table.GetWhy());
             Assert.Contains("exec sp_rename @objname=PK_WTEST, @newname=PK_WTEST_", sql);
             Assert.Contains("CREATE TABLE WTEST (", sql);
-            Assert.Matches(@"Insert Into WTEST \(\[Code\],\[Name\],\[Qty\]\) select \[Code\],null,0 from WTEST_\d{14}", sql);
+            Assert.Matches(@"Insert Into WTEST \(\[Code\],\[Name\],\[Qty\]\) select \[Code\],null,0 from (WTEST_\d{14})\r\nIF @@ERROR = 0 Drop Table \1\r?\nGO", sql);
+        }
+
+        [Fact]
+        public void A_move_onto_an_identity_column_copies_its_values_with_identity_insert_on()
+        {
+            var target = SpTableSchema.New().SetTableName("WTEST")
+                .AddColumn(Col("Id", 4, 10, "NO"));
+            target.ColumnDefs["ID"].Type_Name = "int";
+            var table = DbTableSchema.New().SetTableName("WTEST");
+            table.AddColumn("Id").SetTypeIntIdentity().SetNotNull();
+
+            table.GenerateOldTableSql(target, new System.Collections.Generic.SortedDictionary<string, SpDefaultConstraintModel>());
+
+            var sql = table.GetUpgrateSql();
+            Assert.Matches(@"SET IDENTITY_INSERT WTEST ON\r?\nGO\r?\nInsert Into WTEST \(\[Id\]\) select \[Id\] from WTEST_", sql);
         }
 
         [Fact]
