@@ -819,10 +819,11 @@ namespace Winton.Core.MicroOrm
         {
             if (DateFormatAttr == null)
             {
-                // Leaves an existing format in place; only a missing attribute becomes one with an
-                // empty format.
+                // A missing attribute becomes one with an empty format; an existing one has its
+                // format emptied below.
                 DateFormatAttr = new DateFormatAttribute("");
             }
+            DateFormatAttr.Format = "";
             return this;
         }
 
