@@ -42,6 +42,17 @@ namespace Winton.Core.Tests
             Assert.Equal(expected, field.GetText(value, null));
         }
 
+        class Rated { public double Rate { get; set; } }
+
+        [Fact]
+        public void A_double_property_is_shown_with_its_value()
+        {
+            var field = FieldDefinition.New("Rate", "r", FieldType.NUMBER);
+            field.PocoColumnRef = new PocoColumn { PropertyInfo = typeof(Rated).GetProperty("Rate") };
+
+            Assert.Equal("1.5", field.GetText((object)1.5d, null));
+        }
+
         [Theory]
         [InlineData(null, null, null, "2024/03/05")]
         [InlineData("yyyy-MM-dd HH:mm:ss", null, null, "2024-03-05 07:08:09")]

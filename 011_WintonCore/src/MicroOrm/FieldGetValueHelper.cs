@@ -31,7 +31,7 @@ namespace Winton.Core.MicroOrm
                     // Convert.ToInt32 turns null into 0 for the plain int type.
                     return Convert.ToInt32(value);
                 }
-                else if (type == typeof(double?))
+                else if (type == typeof(double?) || type == typeof(double))
                 {
                     // Unboxing needs the exact boxed type, so a double is cast back to double
                     // before the decimal conversion.
