@@ -54,7 +54,7 @@ namespace Winton.Core.MicroOrm
             {
                 return FieldType.BOOLEAN;
             }
-            else if (type.IsGenericType)
+            else if (type.IsGenericType || (type.IsArray && type != typeof(byte[])))
             {
                 return FieldType.ARRAY;
             }
