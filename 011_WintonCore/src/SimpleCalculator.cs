@@ -259,7 +259,7 @@ namespace Winton.Core
         private SimpleCalculatorOption Option { get; set; }
         object TryToDecimal(object value)
         {
-            return toDecimal(value.ToString());
+            return toDecimal(value?.ToString());
         }
         /// <summary>
         /// decimal and decimal? are parsed from the text result, and unparseable text gives 0. Any
@@ -776,15 +776,15 @@ namespace Winton.Core
             var fixWord = new List<string>();
             for (var i = 0; i < word.Count; i++)
             {
-                // A "-" at the start, or after any symbol, is merged with the following number, so
-                // "3 - -2" gives 3, -, -2.
+                // A "-" at the start, or after any symbol but ")", is merged with the following
+                // number, so "3 - -2" gives 3, -, -2.
                 if (word[i] == "-")
                 {
                     var nextWord = i + 1 >= word.Count ? string.Empty : word[i + 1];
                     if (this.IsNumber(nextWord))
                     {
                         var beforeWord = i > 0 ? word[i - 1] : string.Empty;
-                        if (i == 0 || this.IsSymbol(beforeWord))
+                        if (i == 0 || (this.IsSymbol(beforeWord) && beforeWord != ")"))
                         {
                             fixWord.Add(word[i] + nextWord);
                             i++;
