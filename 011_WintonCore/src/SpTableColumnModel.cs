@@ -107,7 +107,7 @@ namespace Winton.Core
 
         public bool IsIdentity()
         {
-            string type = this.GetTypeName();
+            string type = this.Type_Name ?? this.GetTypeName();
             // The second test is already covered by the first; any type name containing "identity"
             // counts.
             return (type.Contains("identity") || type.Contains("bigint identity"));
