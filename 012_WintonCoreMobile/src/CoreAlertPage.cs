@@ -229,7 +229,7 @@ namespace Winton.Core.Mobile
         protected override bool OnBackButtonPressed()
         {
             Navigation.PopPopupAsync();
-            return base.OnBackButtonPressed();
+            return true;
         }
     }
 }
