@@ -230,7 +230,7 @@ namespace Winton.Core.Mobile
             {
                 var nextDisplayConfig = ((ICorePkgPage)nextPage).GetDisplayConfig();
                 if(
-                    nextDisplayConfig.ScreenOrientation != null
+                    nextDisplayConfig?.ScreenOrientation != null
                     && nextDisplayConfig.ScreenOrientation == WScreenOrientation.Landscape
                 )
                 {
@@ -239,7 +239,7 @@ namespace Winton.Core.Mobile
                     {
                         var currentDisplayConfig = currentPage.GetDisplayConfig();
                         if(
-                            currentDisplayConfig.ScreenOrientation == null
+                            currentDisplayConfig?.ScreenOrientation == null
                             || currentDisplayConfig.ScreenOrientation != WScreenOrientation.Landscape
                         )
                         {
