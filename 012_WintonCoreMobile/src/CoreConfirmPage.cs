@@ -102,7 +102,7 @@ namespace Winton.Core.Mobile
             Navigation.PopPopupAsync();
             // Back counts as declining. TrySetResult ignores it if a button already answered.
             TCS.TrySetResult(false);
-            return base.OnBackButtonPressed();
+            return true;
         }
     }
 }
