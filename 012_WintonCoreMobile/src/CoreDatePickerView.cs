@@ -129,11 +129,11 @@ namespace Winton.Core.Mobile
             RenderWindow();
 
             // 捲到對應索引
-            YearList.ScrollTo(YearOptions[SelectedYearIndex - 2], ScrollToPosition.Center, true);
+            YearList.ScrollTo(YearOptions[SelectedYearIndex - 2], ScrollToPosition.Start, true);
             // Indices include the two leading blank rows, so index minus 2 is the top row of a
             // five-row window whose middle row is the selection.
-            MonthList.ScrollTo(MonthOptions[SelectedMonthIndex - 2], ScrollToPosition.Center, true);
-            DayList.ScrollTo(DayOptions[SelectedDayIndex - 2], ScrollToPosition.Center, true);
+            MonthList.ScrollTo(MonthOptions[SelectedMonthIndex - 2], ScrollToPosition.Start, true);
+            DayList.ScrollTo(DayOptions[SelectedDayIndex - 2], ScrollToPosition.Start, true);
 
             // 已掛載
             IsMounted = true;
@@ -156,9 +156,10 @@ namespace Winton.Core.Mobile
             SelectedDay = defaultDate.Day;
 
             // 年份選單
-            var yearData = CreateOptions(1950, (DateTime.Today.Year + 10), SelectedYear, Msg.Get("{0}年"));
-            // Years run from 1950 to ten years past the current year; with the two blanks in
-            // front, 2000 sits at index 52.
+            var yearData = CreateOptions(Math.Min(1950, SelectedYear), Math.Max((DateTime.Today.Year + 10), SelectedYear), SelectedYear, Msg.Get("{0}年"));
+            // Years run from 1950 (or an earlier default year) to ten years past the current year
+            // (or a later default year); with the two blanks in front and a start of 1950, 2000
+            // sits at index 52.
             YearOptions = yearData.Options;
             SelectedYearIndex = yearData.SelectedIndex;
 
@@ -212,7 +213,7 @@ namespace Winton.Core.Mobile
                     foreach (var option in dayOptions) DayOptions.Add(option);
                     SelectedDay = selectedDay;
                     SelectedDayIndex = selectedDayIndex;
-                    DayList.ScrollTo(DayOptions[SelectedDayIndex - 2], ScrollToPosition.Center, true);
+                    DayList.ScrollTo(DayOptions[SelectedDayIndex - 2], ScrollToPosition.Start, true);
                 }
             }
         }
@@ -372,7 +373,7 @@ namespace Winton.Core.Mobile
                     if (e.ScrollY % 50 != 0)
                     {
                         // 對其項目
-                        YearList.ScrollTo(YearOptions[startIndex], ScrollToPosition.Center, true);
+                        YearList.ScrollTo(YearOptions[startIndex], ScrollToPosition.Start, true);
                         SelectedYearIndex = newSelectedYearIndex;
                     }
                 }, 300);
@@ -435,7 +436,7 @@ namespace Winton.Core.Mobile
                     if (e.ScrollY % 50 != 0)
                     {
                         // 對其項目
-                        MonthList.ScrollTo(MonthOptions[startIndex], ScrollToPosition.Center, true);
+                        MonthList.ScrollTo(MonthOptions[startIndex], ScrollToPosition.Start, true);
                         SelectedMonthIndex = newSelectedMonthIndex;
                     }
                     // Runs after every settled month scroll, snapped or not, to fit the day list
@@ -505,7 +506,7 @@ namespace Winton.Core.Mobile
                     if (e.ScrollY % 50 != 0)
                     {
                         // 對其項目
-                        DayList.ScrollTo(DayOptions[startIndex], ScrollToPosition.Center, true);
+                        DayList.ScrollTo(DayOptions[startIndex], ScrollToPosition.Start, true);
                         SelectedDayIndex = newSelectedDayIndex;
                     }
                 }, 300);
@@ -548,15 +549,21 @@ namespace Winton.Core.Mobile
         public void Refresh(DateTime? date)
         {
             DefaultDate = date;
+            IsMounted = false;
+            InitOptions();
+            YearList.ItemsSource = YearOptions;
+            MonthList.ItemsSource = MonthOptions;
+            DayList.ItemsSource = DayOptions;
 
             // 延遲300，確保有完全建立
             CoreTimer.DelayExecute(null, () =>
             {
                 // Null is passed as the timer to replace, so repeated calls each schedule their
                 // own scroll.
-                YearList.ScrollTo(YearOptions[SelectedYearIndex - 2], ScrollToPosition.Center, true);
-                MonthList.ScrollTo(MonthOptions[SelectedMonthIndex - 2], ScrollToPosition.Center, true);
-                DayList.ScrollTo(DayOptions[SelectedDayIndex - 2], ScrollToPosition.Center, true);
+                YearList.ScrollTo(YearOptions[SelectedYearIndex - 2], ScrollToPosition.Start, true);
+                MonthList.ScrollTo(MonthOptions[SelectedMonthIndex - 2], ScrollToPosition.Start, true);
+                DayList.ScrollTo(DayOptions[SelectedDayIndex - 2], ScrollToPosition.Start, true);
+                IsMounted = true;
             }, 300);
         }
 
