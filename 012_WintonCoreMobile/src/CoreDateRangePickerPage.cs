@@ -305,7 +305,7 @@ namespace Winton.Core.Mobile
             ResultDate1 = null;
             ResultDate2 = null;
             Navigation.PopPopupAsync();
-            return base.OnBackButtonPressed();
+            return true;
         }
         #endregion
     }
