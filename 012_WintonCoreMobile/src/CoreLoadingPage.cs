@@ -54,11 +54,11 @@ namespace Winton.Core.Mobile
             Content = rootView;
         }
         /// <summary>
-        /// Returns false directly, without the base implementation or a pop of its own.
+        /// Returns true directly, without the base implementation or a pop of its own.
         /// </summary>
         protected override bool OnBackButtonPressed()
         {
-            return false;
+            return true;
         }
     }
 }
