@@ -139,7 +139,7 @@ namespace Winton.Core.Mobile
             // Back is treated as cancel: the result is cleared before the page closes.
             ResultNumber = null;
             Navigation.PopPopupAsync();
-            return base.OnBackButtonPressed();
+            return true;
         }
         #endregion
     }
