@@ -151,7 +151,7 @@ namespace Winton.Core.Mobile
 
             this.Navigation.PopPopupAsync();
             
-            return base.OnBackButtonPressed();
+            return true;
         }
     }
 }
