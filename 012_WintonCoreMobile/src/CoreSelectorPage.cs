@@ -161,8 +161,8 @@ namespace Winton.Core.Mobile {
                         TextColor = CoreTheme.GetFontColor()
                     };
                     // This sets every item to one state, whatever each was before. It touches only
-                    // SelectorSource, so rows shown from a filter are not changed. The label then
-                    // shows the next action.
+                    // SelectorSource, so filter rows that are not in it are not changed. The label
+                    // then shows the next action.
                     ToggleSelectAll.OnTapped(async (s, e) => {
                         IsSelectAll = !IsSelectAll;
                         foreach (var item in SelectorSource) {
@@ -198,10 +198,9 @@ namespace Winton.Core.Mobile {
                         // with null.
                         IsCancel = false;
                         await Navigation.PopPopupAsync();
-                        // In filter mode only the selected rows of the current filter are
-                        // returned. Those rows are new objects, so picks made before filtering are
-                        // not included.
-                        TCS.TrySetResult((IsFilterMode ? FilteredSelectorSource : SelectorSource).Where(c => c.IsSelected).Select(c => new TextValueModel(c.Text, c.Value)).ToList());
+                        // Selected rows of the full list are returned, plus, in filter mode, the
+                        // selected filter rows that are not in the full list.
+                        TCS.TrySetResult(SelectorSource.Concat(IsFilterMode ? FilteredSelectorSource.Where(c => !SelectorSource.Contains(c)) : Enumerable.Empty<MobileTextValueModel>()).Where(c => c.IsSelected).Select(c => new TextValueModel(c.Text, c.Value)).ToList());
                     });
 
                     main.Children.Add(Confirm, 2, 0);
@@ -368,6 +367,8 @@ namespace Winton.Core.Mobile {
             if (q.IsNoValue()) {
                 IsFilterMode = false;
                 SelectorList.ItemsSource = SelectorSource;
+                SelectorList.IsVisible = SelectorSource.Count > 0;
+                EmptyResult.IsVisible = SelectorSource.Count == 0;
                 return;
             }
 
@@ -380,7 +381,7 @@ namespace Winton.Core.Mobile {
             FilteredSelectorSource = new ObservableCollection<MobileTextValueModel>();
             if (filteredOptions.HasItem()) {
                 filteredOptions.ForEach(filteredOption => {
-                    var item = new MobileTextValueModel {
+                    var item = SelectorSource.FirstOrDefault(c => c.Text == filteredOption.Text && object.Equals(c.Value, filteredOption.Value)) ?? new MobileTextValueModel {
                         Text = filteredOption.Text,
                         Value = filteredOption.Value
                     };
@@ -397,6 +398,10 @@ namespace Winton.Core.Mobile {
                     // Case-insensitive, so the highlight keeps the row's own casing. Example: q
                     // "an", text "Banana". Position 1 gives MatchStart "B", and "anana" remains.
                     var position = text.IndexOf(q, StringComparison.OrdinalIgnoreCase);
+                    if (position < 0) {
+                        item.MatchStart = text;
+                        return;
+                    }
                     // At position 0 there is no prefix and MatchStart stays null.
                     if (position > 0) {
                         item.MatchStart = text.Substring(0, position);
@@ -435,6 +440,8 @@ namespace Winton.Core.Mobile {
             // 強制刷新
             SelectorList.ItemsSource = null;
             SelectorList.ItemsSource = FilteredSelectorSource;
+            SelectorList.IsVisible = FilteredSelectorSource.Count > 0;
+            EmptyResult.IsVisible = FilteredSelectorSource.Count == 0;
         }
         #endregion
 
@@ -625,7 +632,7 @@ namespace Winton.Core.Mobile {
             // Marks a cancel so that OnDisappearing resolves the task with null.
             IsCancel = true;
             Navigation.PopPopupAsync();
-            return base.OnBackButtonPressed();
+            return true;
         }
     }
 }
