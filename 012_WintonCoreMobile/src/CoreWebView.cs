@@ -17,7 +17,7 @@ namespace Winton.Core.Mobile
 	{
         private CoreWebViewPageOption Options { get; set; }
         /// <summary>
-        /// Completes only when the close button is tapped; the back button never sets it.
+        /// Completes with true when the close button is tapped, or false when the back button is pressed.
         /// </summary>
         public Task<bool> GetResult { get { return TCS.Task; } }
         private TaskCompletionSource<bool> TCS { get; set; }
@@ -93,9 +93,10 @@ namespace Winton.Core.Mobile
 
         protected override bool OnBackButtonPressed()
         {
-            // Returning false leaves the back press unhandled here, so the default behaviour
-            // applies and GetResult is not completed.
-            return false;
+            // GetResult is completed with false, and OpenWebView then removes the popup, so the
+            // back press is handled here.
+            this.TCS.TrySetResult(false);
+            return true;
         }
     }
 }
