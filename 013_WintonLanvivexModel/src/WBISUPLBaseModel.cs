@@ -29,6 +29,7 @@ namespace Winton.Lanvivex.Model
         [DisplayName("廠商簡稱")]
         [Column]
         [JsonProperty]
+        [RequiredField(ValidateAt.Model)]
         [MaxStringLength(ValidateAt.Controller, 20)]
         public string Supl002 { get; set; }
 
@@ -80,6 +81,7 @@ namespace Winton.Lanvivex.Model
         [DisplayName("啟用起始日期")]
         [Column]
         [JsonProperty]
+        [RequiredField(ValidateAt.Model)]
         public DateTime? Supl009 { get; set; }
 
         [DisplayName("啟用截止日期")]
