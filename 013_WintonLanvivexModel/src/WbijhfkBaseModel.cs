@@ -128,8 +128,8 @@ namespace Winton.Lanvivex.Model
       {
         var column = schema.AddColumn("WBIJHFK_SEQ_NUMBER").SetTypeBigIntIdentity().SetNotNull();
       }
-      schema.AddUnique("UIDX_WBIJHFK_JHFK700", "JHFK700");
-      schema.AddIndex("IDX_WBIJHFK_JHFK800", "JHFK800");
+      schema.AddUnique("UIDX_WBIJHFK_JHFK800", "JHFK800");
+      schema.AddIndex("IDX_WBIJHFK_JHFK700", "JHFK700");
       schema.AddPrimaryKey("PK_WBIJHFK", "WBIJHFK_SEQ_NUMBER", true);
       return schema;
     }
