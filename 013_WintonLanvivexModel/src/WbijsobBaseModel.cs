@@ -26,6 +26,12 @@ namespace Winton.Lanvivex.Model
       {
         var column = schema.AddColumn("JSOB003").SetTypeInt().SetDefault("0");
       }
+      {
+        var column = schema.AddColumn("JSOB004").SetTypeDatetime();
+      }
+      {
+        var column = schema.AddColumn("JSOB005").SetTypeDatetime();
+      }
       schema.AddPrimaryKey("PK_WBIJSOB", "JSOB001", true);
       return schema;
     }
