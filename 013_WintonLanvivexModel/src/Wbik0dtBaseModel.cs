@@ -39,6 +39,7 @@ namespace Winton.Lanvivex.Model
 			schema.AddColumn("K0DT003_ZH_TW").SetTypeNVarChar(50);			
 			// The D columns hold the system default label per language, kept beside the editable
 			// label so a customer change can be reverted.
+			schema.AddColumn("K0DT003D").SetTypeVarChar(50);			
 			schema.AddColumn("K0DT003D_EN_US").SetTypeNVarChar(50);			
 			schema.AddColumn("K0DT003D_LOCAL").SetTypeNVarChar(50);			
 			schema.AddColumn("K0DT003D_ZH_CN").SetTypeNVarChar(50);			
