@@ -86,6 +86,16 @@ namespace Winton.Lanvivex.Model
         public int? K0lo002 { get; set; }
         #endregion
 
+        #region K0lo003 Property
+        ///<summary>
+        /// 顯示欄位
+        ///</summary>
+        [JsonProperty]
+        [DisplayName(@"顯示欄位")]
+        [Column]
+        public bool? K0lo003 { get; set; }
+        #endregion
+
         #region K0lo010 Property
         ///<summary>
         /// 排位置
