@@ -42,6 +42,7 @@ namespace Winton.Lanvivex.Model
 			table.AddColumn("K0MF001_ZH_TW").SetTypeNVarChar(50);
 			// Columns with a D suffix hold the system default for the column of the same number.
 			// This lets the customer's value be compared with, or reset to, the default.
+			table.AddColumn("K0MF001D").SetTypeVarChar(50);
 			table.AddColumn("K0MF001D_EN_US").SetTypeNVarChar(50);
 			table.AddColumn("K0MF001D_LOCAL").SetTypeNVarChar(50);
 			table.AddColumn("K0MF001D_ZH_CN").SetTypeNVarChar(50);
@@ -67,6 +68,7 @@ namespace Winton.Lanvivex.Model
 			table.AddColumn("K0MF012_LOCAL").SetTypeNVarChar(30);
 			table.AddColumn("K0MF012_ZH_CN").SetTypeNVarChar(30);
 			table.AddColumn("K0MF012_ZH_TW").SetTypeNVarChar(30);
+			table.AddColumn("K0MF012D").SetTypeVarChar(30);
 			table.AddColumn("K0MF012D_EN_US").SetTypeNVarChar(30);
 			table.AddColumn("K0MF012D_LOCAL").SetTypeNVarChar(30);
 			table.AddColumn("K0MF012D_ZH_CN").SetTypeNVarChar(30);
