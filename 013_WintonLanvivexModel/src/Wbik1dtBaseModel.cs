@@ -996,7 +996,7 @@ namespace Winton.Lanvivex.Model
         public DateTime? K1dt701
         {
             get { return this._K1dt701; }
-            // K1dt701 stores null as given, unlike K1dt702 and K1dt703.
+            // K1dt701 stores null as given, like K1dt702 and K1dt703.
             set { this._K1dt701 = value; this.OnPropertyChanged("K1dt701"); }
         }
         DateTime? _K1dt701 { get; set; }
@@ -1010,14 +1010,11 @@ namespace Winton.Lanvivex.Model
         public DateTime? K1dt702
         {
             get { return this._K1dt702; }
-            // Assigning null stores new DateTime(), which is 0001-01-01 00:00:00. Once this setter
-            // has run, the property never reads back null, and a null passed in from a view or
-            // JSON becomes that minimum value.
-            set { this._K1dt702 = value ?? new DateTime(); this.OnPropertyChanged("K1dt702"); }
+            // A null passed in from a view or JSON is stored as null, so the date can be cleared.
+            set { this._K1dt702 = value; this.OnPropertyChanged("K1dt702"); }
         }
         /// <summary>
-        /// Writing _K1dt702 directly bypasses both the null substitution and PropertyChanged, so it
-        /// can still hold null.
+        /// Writing _K1dt702 directly bypasses PropertyChanged.
         /// </summary>
         public DateTime? _K1dt702 { get; set; }
 
@@ -1030,13 +1027,11 @@ namespace Winton.Lanvivex.Model
         public DateTime? K1dt703
         {
             get { return this._K1dt703; }
-            // Same null-to-new DateTime() substitution as K1dt702, so this date cannot be cleared
-            // to null through the setter.
-            set { this._K1dt703 = value ?? new DateTime(); this.OnPropertyChanged("K1dt703"); }
+            // Like K1dt702, null is stored as given, so this date can be cleared through the setter.
+            set { this._K1dt703 = value; this.OnPropertyChanged("K1dt703"); }
         }
         /// <summary>
-        /// Writing _K1dt703 directly bypasses both the null substitution and PropertyChanged, so it
-        /// can still hold null.
+        /// Writing _K1dt703 directly bypasses PropertyChanged.
         /// </summary>
         public DateTime? _K1dt703 { get; set; }
 

@@ -49,6 +49,16 @@ namespace Winton.Lanvivex.Model.Tests
         }
 
         [Fact]
+        public void BillDetailDatesCanBeClearedToNull()
+        {
+            var detail = new Wbik1dtModel { K1dt702 = DateTime.Today, K1dt703 = DateTime.Today };
+            detail.K1dt702 = null;
+            detail.K1dt703 = null;
+            Assert.Null(detail.K1dt702);
+            Assert.Null(detail.K1dt703);
+        }
+
+        [Fact]
         public void WDateTimeFollowsTheFakeClock()
         {
             var env = TestEnv.Use("ZH-TW");
