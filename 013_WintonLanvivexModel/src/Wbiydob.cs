@@ -58,6 +58,7 @@ namespace Winton.Lanvivex.Model
         [DisplayName("對象名稱")]
         [Column]
         [JsonProperty]
+        [RequiredField(ValidateAt.Save)]
         [MaxStringLength(ValidateAt.Both,30)]
         public string Ydob002 { get; set; }
 
@@ -65,6 +66,7 @@ namespace Winton.Lanvivex.Model
         [DisplayName("顯示順序")]
         [Column]
         [JsonProperty]
+        [RequiredField(ValidateAt.Save)]
         public int? Ydob003 { get; set; }
 
         /// <summary>預訂起始日期/*YDOB004 datetime*/</summary>
