@@ -29,6 +29,7 @@ namespace Winton.Lanvivex.Model
             // grouped per operation before category.
             var schema = Winton.Core.DbTableSchema.New().SetTableName("WBIYYLB");
                 
+            schema.AddColumn("YYLB000").SetTypeVarChar(10);//作業別
             // The category, name and operation code are all NOT NULL, and their widths (10, 40 and
             // 10) match the MaxStringLength values on the properties.
             schema.AddColumn("YYLB001").SetTypeVarChar(10).SetNotNull();//原因類別
