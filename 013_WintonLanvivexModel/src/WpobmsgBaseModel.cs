@@ -9,11 +9,11 @@ using Winton.Apos.Model;
 namespace Winton.Lanvivex.Model
 {
   /// <summary>
-  /// The entity key names only Bmsg001, while the schema's primary key spans Bmsg001 and Bmsg004,
+  /// The entity key names Bmsg001 and Bmsg004, matching the schema's primary key,
   /// so one message ID can repeat across stores.
   /// </summary>
   [TableName("Wpobmsg")]
-  [KeyField("Bmsg001")]
+  [KeyField("Bmsg001,Bmsg004")]
   [OrderBy("Bmsg001")]
   public class WpobmsgBaseModel : LanvivexActiveRecord, ICustTableSchema, ILanvivexTableSchema
   {
