@@ -9,11 +9,11 @@ using Winton.Apos.Model;
 namespace Winton.Lanvivex.Model
 {
   /// <summary>
-  /// Keyed by enterprise code plus store, so an update matches every row for that store whatever
-  /// its date or item.
+  /// Keyed by enterprise code, store, date and item, so an update matches only that store's row
+  /// for the given date and item.
   /// </summary>
   [TableName("Wpobwid")]
-  [KeyField("Bwid710,Bwid001")]
+  [KeyField("Bwid710,Bwid001,Bwid003,Bwid004")]
   [OrderBy("Bwid001")]
   public class WpobwidBaseModel : LanvivexCustActiveRecord
   {
