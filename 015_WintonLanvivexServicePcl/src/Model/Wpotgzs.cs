@@ -31,7 +31,8 @@ namespace Winton.Lanvivex.Service.Pcl.Model
                 // The interval is in milliseconds, with 2 passed as the fallback seconds. For
                 // example, Tgzs003 = 5 gives 5000 ms.
                 this.Timer = new Timer(this.Tgzs003.Safe(2) * 1000);
-                this.Timer.Elapsed += (sender, e) => {
+                var context = System.Threading.SynchronizationContext.Current;
+                Action advance = () => {
 
                     // If no picture is visible, IndexOf returns -1 and the first picture is shown.
                     // After the last picture, the index wraps to 0.
@@ -47,14 +48,24 @@ namespace Winton.Lanvivex.Service.Pcl.Model
                         index++;
                     }
 
-                    // Elapsed runs on a pool thread, so these changes are raised off the UI
-                    // thread.
+                    // Elapsed runs on a pool thread, so these changes are posted to the context
+                    // that called Play, when there is one.
                     this.Items[index].IsVisible = true;
                     if (lastPic != null)
                     {
                         lastPic.IsVisible = false;
                     }
 
+                };
+                this.Timer.Elapsed += (sender, e) => {
+                    if (context != null)
+                    {
+                        context.Post(_ => advance(), null);
+                    }
+                    else
+                    {
+                        advance();
+                    }
                 };
                 this.Timer.AutoReset = true;
             }
