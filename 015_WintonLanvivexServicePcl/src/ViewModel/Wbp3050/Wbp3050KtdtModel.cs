@@ -377,7 +377,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3050
 		/// <summary>
 		/// 画像の存否
 		/// </summary>
-		public bool? HasProductPicture { get; }
+		public bool? HasProductPicture { get; set; }
 		/// <summary>
 		/// 商品説明の存否
 		/// </summary>
