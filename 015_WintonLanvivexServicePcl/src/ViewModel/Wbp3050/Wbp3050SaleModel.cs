@@ -370,7 +370,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3050
 		/// <summary>
 		/// 画像の存否
 		/// </summary>
-		public bool? HasProductPicture { get; }
+		public bool? HasProductPicture { get; set; }
 		/// <summary>
 		/// These satisfy the IBillWbik1dt image members directly. Unlike the K1dt001 to K1dt005d
 		/// overrides above, they have no fallback and raise no notification.
