@@ -131,10 +131,10 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5002
                 string k1mf100 = K1mf100Text();
 
                 // When there is no payment detail, the leading full-width comma is dropped by
-                // keeping the piece after the first '，'. Example: "，充值單號=X" becomes "充值單號=X". This
-                // takes element [1] only, so any later '，' inside the text cuts it short.
+                // keeping the piece after the first '，'. Example: "，充值單號=X" becomes "充值單號=X". The
+                // split stops at two pieces, so any later '，' inside the text is kept.
                 if (info.IsNoValue() && k1mf100.HasValue()) 
-                   k1mf100 = k1mf100.Split(new char[] {'，'})[1];
+                   k1mf100 = k1mf100.Split(new char[] {'，'}, 2)[1];
                 
                 // Wallet rows put the customer code and a full-width semicolon before the summary.
                 if (IsCustWallet.IsTrue())
