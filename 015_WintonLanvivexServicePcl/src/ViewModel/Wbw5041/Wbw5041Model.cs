@@ -238,7 +238,7 @@ namespace Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5041
     [ResultColumn]
     [JsonProperty]
     [Currency]
-    public bool? Tkdt011 { get; set; }
+    public decimal? Tkdt011 { get; set; }
 
     /// <summary>
     /// 門市庫別名稱.
