@@ -103,7 +103,7 @@ SELECT ISNULL({field}, '')
         {
             CheckFieldName(field);
             return Db.ExecuteScalar<decimal?>($@"
-SELECT ISNULL({field}, '')
+SELECT {field}
   FROM WBIK2MF
  WHERE K2MF001=@0", k2mf001);
         }
