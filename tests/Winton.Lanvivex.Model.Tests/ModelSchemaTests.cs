@@ -61,6 +61,28 @@ namespace Winton.Lanvivex.Model.Tests
         }
 
         /// <summary>
+        /// A [Column] property that a 013 model declares is read and written by name, so its
+        /// schema must create that column (the audit columns of the base records are left aside).
+        /// </summary>
+        [Fact]
+        public void EveryMappedPropertyHasItsColumnInTheSchema()
+        {
+            var faults = new List<string>();
+            foreach (var type in SchemaTypes().Where(t => t.Assembly == typeof(Wd2deptModel).Assembly))
+            {
+                var columns = ((ITableSchema)Activator.CreateInstance(type)).GetTableSchema()
+                    .ColumnDefs.Keys.Select(k => k.ToUpperInvariant()).ToHashSet();
+                foreach (var property in type.GetProperties())
+                    if (property.GetMethod.GetBaseDefinition().DeclaringType.Assembly == type.Assembly
+                        && property.GetCustomAttributes<ColumnAttribute>(true).Any(c => !(c is ResultColumnAttribute))
+                        && !property.GetCustomAttributes<IgnoreAttribute>(true).Any()
+                        && !columns.Contains(property.Name.ToUpperInvariant()))
+                        faults.Add(type.Name + ": " + property.Name);
+            }
+            Assert.True(faults.Count == 0, string.Join("\n", faults));
+        }
+
+        /// <summary>
         /// Key and sort names must be mapped properties, or columns of the model's own schema
         /// (identity keys such as WProgramLog.Id have no property).
         /// </summary>
