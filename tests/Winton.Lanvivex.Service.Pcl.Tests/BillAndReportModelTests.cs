@@ -9,7 +9,9 @@ using Winton.Lanvivex.Service.Pcl.Function;
 using Winton.Lanvivex.Service.Pcl.ViewModel;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3001;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp3045;
+using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5002;
 using Winton.Lanvivex.Service.Pcl.ViewModel.Wbp5030;
+using Winton.Lanvivex.Service.Pcl.ViewModel.Wbw5041;
 using Winton.Lanvivex2.Service.Form.Bill3001;
 using Xunit;
 
@@ -56,6 +58,14 @@ namespace Winton.Lanvivex.Service.Pcl.Tests
             Assert.Equal(2, back.UnitKind);
             Assert.Equal(2, back.FieldValues["UnitKind"]);
             Assert.Equal("A", back.ReportType);
+        }
+
+        [Fact]
+        public void Report_rows_keep_their_return_quantity_and_the_whole_remark()
+        {
+            Assert.Equal(3.5m, JsonConvert.DeserializeObject<Wbw5041Model>("{\"Tkdt011\":3.5}").Tkdt011);
+            var payment = new Wbw5002WbiJhfk { Jhfk100 = "11", Jhfk101 = 2, K1mf100 = "P001", BillInfo = "A，B" };
+            Assert.EndsWith("A，B", payment.ShowInfo);
         }
 
         static List<ClientGridColumn> Columns(params string[] fields)
