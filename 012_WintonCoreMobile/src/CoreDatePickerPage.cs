@@ -202,7 +202,7 @@ namespace Winton.Core.Mobile
             // Cleared before popping, the same as cancel, so back yields null.
             ResultDate = null;
             Navigation.PopPopupAsync();
-            return base.OnBackButtonPressed();
+            return true;
         }
     }
 }
