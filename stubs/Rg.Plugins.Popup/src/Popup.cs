@@ -21,8 +21,9 @@ namespace Rg.Plugins.Popup
         }
 
         /// <summary>
-        /// With a popup shown, the back press goes to the top popup, which is removed unless its
-        /// OnBackButtonPressed returns true; otherwise backPressedHandler runs. True when a popup took it.
+        /// With a popup shown, the back press goes to the top popup; unless its OnBackButtonPressed
+        /// returns true, the popup then on top is popped. Otherwise backPressedHandler runs. True
+        /// when a popup took it.
         /// </summary>
         public static bool SendBackPressed(Action backPressedHandler = null)
         {
@@ -34,10 +35,7 @@ namespace Rg.Plugins.Popup
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        if (PopupNavigation.Instance.PopupStack.Contains(lastPage))
-                        {
-                            await PopupNavigation.Instance.RemovePageAsync(lastPage);
-                        }
+                        await PopupNavigation.Instance.PopAsync();
                     });
                 }
                 return true;
