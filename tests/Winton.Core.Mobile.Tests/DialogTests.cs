@@ -297,5 +297,47 @@ namespace Winton.Core.Mobile.Tests
             Assert.Empty(Host.Popups);
             Assert.Same(Host.Main, AndroidHost.TopActivity);
         }
+
+        public static TheoryData<string> PopupKinds() => new TheoryData<string>
+        {
+            "Alert", "Confirm", "InputText", "InputNumber", "Selector", "DatePicker", "DateRange", "WebView",
+        };
+
+        [Theory]
+        [MemberData(nameof(PopupKinds))]
+        public async Task Back_answers_the_top_popup_and_closes_only_it(string kind)
+        {
+            var under = App.PopupView(new CorePopupViewPageOption { PopupView = new Label { Text = "under" } });
+            await Host.Popup<CorePopupViewPage>();
+            Task result = kind switch
+            {
+                "Alert" => App.Alert("top"),
+                "Confirm" => App.Confirm("top"),
+                "InputText" => App.PopupInputText(),
+                "InputNumber" => App.PopupInputNumber(),
+                "Selector" => App.ShowSelector(new CoreSelectorPageOption { Options = new List<TextValueModel> { new TextValueModel("a", "1") } }),
+                "DatePicker" => App.DatePicker(new CoreDatePickerPageOption()),
+                "DateRange" => App.DateRangePicker(new CoreDateRangePickerPageOption()),
+                _ => App.OpenWebView(new CoreWebViewPageOption { Url = "http://localhost/help" }),
+            };
+            await Host.Until(() => Host.Popups.Count == 2);
+            AndroidHost.PressBack();
+
+            await result.WaitAsync(TimeSpan.FromSeconds(5));
+            await Task.Delay(100);
+            Assert.IsType<CorePopupViewPage>(Assert.Single(Host.Popups));
+            Assert.False(under.IsCompleted);
+        }
+
+        [Fact]
+        public async Task Back_during_loading_leaves_the_overlay_to_its_owner()
+        {
+            await App.ShowLoading();
+            AndroidHost.PressBack();
+            await Task.Delay(100);
+            Assert.IsType<CoreLoadingPage>(Assert.Single(Host.Popups));
+            await App.HideLoading();
+            Assert.Empty(Host.Popups);
+        }
     }
 }
