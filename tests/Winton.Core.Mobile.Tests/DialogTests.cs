@@ -186,6 +186,21 @@ namespace Winton.Core.Mobile.Tests
         }
 
         [Fact]
+        public async Task ShowMultiSelector_keeps_the_rows_checked_before_a_search()
+        {
+            var result = App.ShowMultiSelector(new CoreSelectorPageOption { Options = Cities() });
+            var page = await Host.Popup<CoreSelectorPage>();
+            var list = Host.Find<ListView>(page);
+            list.NotifyRowTapped(0, null);
+            var full = list.ItemsSource;
+            Host.Find<Entry>(page).Text = "an";
+            await Host.Until(() => list.ItemsSource != null && list.ItemsSource != full);
+            list.NotifyRowTapped(1, null);
+            Host.Tap(page, TranslateCore.確認);
+            Assert.Equal(new[] { "TPE", "TNN" }, (await result).Select(c => c.Value));
+        }
+
+        [Fact]
         public void Selector_row_shows_its_selection_icon()
         {
             // The icon follows IsSelected one way; two-way, Forms would call the converter's ConvertBack, which throws.
@@ -207,6 +222,15 @@ namespace Winton.Core.Mobile.Tests
             Host.Tap(page, ok ? TranslateCore.確定 : TranslateCore.取消);
             Assert.Equal(ok ? new DateTime(2020, 2, 29) : (DateTime?)null, await result);
             Assert.Empty(Host.Popups);
+        }
+
+        [Fact]
+        public async Task DatePicker_opens_on_a_default_date_before_its_year_range()
+        {
+            var result = App.DatePicker(new CoreDatePickerPageOption { DefaultDate = new DateTime(1945, 8, 15) });
+            var page = await Host.Popup<CoreDatePickerPage>();
+            Host.Tap(page, TranslateCore.確定);
+            Assert.Equal(new DateTime(1945, 8, 15), await result);
         }
 
         [Fact]

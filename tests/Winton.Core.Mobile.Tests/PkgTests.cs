@@ -87,6 +87,19 @@ namespace Winton.Core.Mobile.Tests
             Assert.Same(Host.Root, Host.Stack.Last());
         }
 
+        class PageWithoutDisplayConfig : CorePkgPage
+        {
+            public override PkgPageDisplayConfig GetDisplayConfig() => null;
+        }
+
+        [Fact]
+        public async Task BackPage_leaves_a_page_without_display_config()
+        {
+            await App.NextPage(new PageWithoutDisplayConfig());
+            await App.BackPage();
+            Assert.Same(Host.Root, Host.Stack.Last());
+        }
+
         [Theory]
         [InlineData(WScreenOrientation.Portrait, ScreenOrientation.Portrait)]
         [InlineData(WScreenOrientation.Landscape, ScreenOrientation.Landscape)]
