@@ -61,6 +61,17 @@ namespace Winton.Core.App.Tests
         }
 
         [Fact]
+        public void TabsAndSegments_AreEmptiedWhenTheirSourceIsCleared()
+        {
+            var tabs = new WuiTabs(Color.Red, Color.Gray) { ItemsSource = Items("a", "b") };
+            var segments = new SegmentView { ItemsSource = Items("day", "week") };
+            tabs.ItemsSource = null;
+            segments.ItemsSource = null;
+            Assert.Empty(Host.Descendants(tabs).OfType<WuiTab>());
+            Assert.Empty(Host.Descendants(segments).OfType<SegmentItem>());
+        }
+
+        [Fact]
         public void SegmentView_MovesTheSelectionAndItsColours()
         {
             var segments = new SegmentView { ItemsSource = Items("day", "week") };
