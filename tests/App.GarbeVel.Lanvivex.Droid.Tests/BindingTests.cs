@@ -11,7 +11,7 @@ using Xunit;
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
     /// <summary>
-    /// Issue 6's jobs the app calls, through 006's classes down to the binding calls (recorded by the
+    /// The binding jobs the app calls, through 006's classes down to the binding calls (recorded by the
     /// Android stand-in's JNI plumbing); the SDK's answer is played by calling the listener it was given.
     /// </summary>
     public class BindingTests

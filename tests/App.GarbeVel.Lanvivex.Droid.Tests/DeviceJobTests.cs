@@ -12,7 +12,7 @@ using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
-    /// <summary>Job 4, the jobs that go through other apps: camera (1003 -> 1000), gallery (1001), open file (1004).</summary>
+    /// <summary>The jobs that go through other apps: camera (1003 -> 1000), gallery (1001), open file (1004).</summary>
     public class DeviceJobTests
     {
         static readonly byte[] Png = File.ReadAllBytes(Path.Combine(System.AppContext.BaseDirectory, "android", "Resources", "drawable", "icon_home.png"));

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
-    /// <summary>Job 5: an unobserved task exception reaches AppHelper.OnException and the fatal log.</summary>
+    /// <summary>An unobserved task exception reaches AppHelper.OnException and the fatal log.</summary>
     public class ExceptionTests
     {
         [Fact]

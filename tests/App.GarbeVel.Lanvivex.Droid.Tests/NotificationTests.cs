@@ -10,7 +10,7 @@ using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
-    /// <summary>Job 2: intents -> ActionService -> NotificationService -> LanvivexAppProperties / App.ViewModel.</summary>
+    /// <summary>Intents -> ActionService -> NotificationService -> LanvivexAppProperties / App.ViewModel.</summary>
     public class NotificationTests
     {
         [Fact]

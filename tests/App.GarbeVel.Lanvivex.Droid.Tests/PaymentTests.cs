@@ -10,7 +10,7 @@ using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
-    /// <summary>Job 3: payments (WeChat mini-program; unified pay and OpenBank in BindingTests).</summary>
+    /// <summary>Payments (WeChat mini-program; unified pay and OpenBank in BindingTests).</summary>
     public class PaymentTests
     {
         [Fact]

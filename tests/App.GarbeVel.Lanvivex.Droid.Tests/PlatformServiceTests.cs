@@ -14,7 +14,7 @@ using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
-    /// <summary>Job 4: the Android services the shared code reaches through DependencyService.</summary>
+    /// <summary>The Android services the shared code reaches through DependencyService.</summary>
     public class PlatformServiceTests
     {
         static Android.App.Application AppContext => Android.Host.AndroidHost.Application;

@@ -12,7 +12,7 @@ using Xunit;
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
     /// <summary>
-    /// Job 4's 1002 round trip from the shared code: CoreAppService's self-update asks, downloads the APK
+    /// The 1002 round trip from the shared code: CoreAppService's self-update asks, downloads the APK
     /// through CommonLib (after the storage permission), and installs it once "unknown sources" allows it.
     /// </summary>
     public class SelfUpdateTests

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace App.GarbeVel.Lanvivex.Droid.Tests
 {
-    /// <summary>Job 1: the launcher -> SplashActivity -> MainActivity -> App.</summary>
+    /// <summary>The launcher -> SplashActivity -> MainActivity -> App.</summary>
     public class StartTests
     {
         [Fact]

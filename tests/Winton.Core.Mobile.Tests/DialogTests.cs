@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Winton.Core.Mobile.Tests
 {
-    /// <summary>Job 1: the dialogs of CoreAppService, each shown on the popup stack and answered.</summary>
+    /// <summary>The dialogs of CoreAppService, each shown on the popup stack and answered.</summary>
     public class DialogTests
     {
         CoreAppService App => CoreAppService.Instance;

@@ -32,7 +32,7 @@ namespace Winton.Core.Mobile.Tests
         }
     }
 
-    /// <summary>Job 2: the package manager and the CorePkgPage title bar; job 5: display settings.</summary>
+    /// <summary>The package manager, the CorePkgPage title bar and the display settings.</summary>
     public class PkgTests
     {
         CoreAppService App => CoreAppService.Instance;

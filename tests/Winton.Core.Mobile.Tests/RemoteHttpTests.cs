@@ -26,7 +26,7 @@ namespace Winton.Core.Mobile.Tests
         public UserResponse UserResponse { get; set; }
     }
 
-    /// <summary>Job 3: CoreRemoteHttp with its loading popup, alerts, 401, 426 and the prompt loop.</summary>
+    /// <summary>CoreRemoteHttp with its loading popup, alerts, 401, 426 and the prompt loop.</summary>
     public class RemoteHttpTests : IDisposable
     {
         readonly LoopbackServer server = new LoopbackServer();

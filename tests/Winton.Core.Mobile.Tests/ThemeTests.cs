@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Winton.Core.Mobile.Tests
 {
-    /// <summary>Job 4: CoreThemeService sizes, colours, fonts and icons.</summary>
+    /// <summary>CoreThemeService sizes, colours, fonts and icons.</summary>
     public class ThemeTests
     {
         CoreThemeService Theme => CoreThemeService.Instance;

@@ -88,7 +88,7 @@ namespace Winton.Lanvivex.Service.Pcl.Tests
         }
 
         [Fact]
-        public void Export_columns_leave_out_fields_not_chosen()   // slip 15: ReAddElement added null
+        public void Export_columns_leave_out_fields_not_chosen()
         {
             var input = new Wbp5030AppOnePageInputModel { NonfixedFields = Columns("bwit003") };
             var list = input.GetCustomExportColumnsA();
