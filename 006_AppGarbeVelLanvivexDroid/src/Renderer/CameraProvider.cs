@@ -60,7 +60,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
 
             // Request code 1000 is what OnResult uses to tell a camera result from a gallery pick
             // (1001).
-            MainActivity.Instance.StartActivityForResult(CameraIntent, 1000);
+            MainActivity.Instance.StartActivityForResult(CameraIntent, MainActivity.TAKE_PICTURE_ID);
             return TCS.Task;
         }
         /// <summary>
@@ -69,7 +69,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
         /// </summary>
         public static void AfterGrantCameraPermission()
         {
-            MainActivity.Instance.StartActivityForResult(CameraIntent, 1000);
+            MainActivity.Instance.StartActivityForResult(CameraIntent, MainActivity.TAKE_PICTURE_ID);
         }
 
         private Intent TaskPictureByFileProvider()
@@ -130,7 +130,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
                 {
                     // Request code 1003 identifies the camera permission result for the activity's
                     // permission callback.
-                    Android.Support.V4.App.ActivityCompat.RequestPermissions(MainActivity.Instance, new String[] { Android.Manifest.Permission.Camera }, 1003);
+                    Android.Support.V4.App.ActivityCompat.RequestPermissions(MainActivity.Instance, new String[] { Android.Manifest.Permission.Camera }, MainActivity.AFTER_REQUEST_CAMERA_PERMISSION);
                     return false;
                 }
             }
@@ -142,7 +142,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             var galleryIntent = new Intent();
             galleryIntent.SetType("image/*");
             galleryIntent.SetAction(Intent.ActionGetContent);
-            MainActivity.Instance.StartActivityForResult(Intent.CreateChooser(galleryIntent, "Select Picture"), 1001);
+            MainActivity.Instance.StartActivityForResult(Intent.CreateChooser(galleryIntent, "Select Picture"), MainActivity.PICK_IMAGE_ID);
             // The completion source is created after the chooser is started, relying on the result
             // arriving later on the UI thread.
             TCS = new TaskCompletionSource<CameraResult>();
@@ -161,7 +161,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             }
 
             var result = new CameraResult();
-            if (requestCode == 1000)
+            if (requestCode == MainActivity.TAKE_PICTURE_ID)
             {
                 #region 拍摄
                 // The photo is read back from the file the camera wrote, scaled down so neither
@@ -176,7 +176,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
                 TCS.TrySetResult(result);
                 #endregion
             }
-            else if (requestCode == 1001 && intent != null)
+            else if (requestCode == MainActivity.PICK_IMAGE_ID && intent != null)
             {
                 #region 图库
                 using (var bitmap = ShrinkImage(contentResolver, intent.Data, MAX_SIZE, MAX_SIZE))

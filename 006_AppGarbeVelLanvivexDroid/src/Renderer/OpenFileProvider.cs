@@ -98,7 +98,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
                 {
                     ActivityCompat.RequestPermissions(MainActivity.Instance, new String[] {
                             Android.Manifest.Permission.ReadExternalStorage,
-                            Android.Manifest.Permission.WriteExternalStorage }, 1004);
+                            Android.Manifest.Permission.WriteExternalStorage }, MainActivity.AFTER_REQUEST_OPEN_FILE_PERMISSION);
                     return false;
                 }
             }
