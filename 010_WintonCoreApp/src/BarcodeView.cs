@@ -554,7 +554,7 @@ namespace Winton.Core.App
             return entry;
         }
 
-        private Image GetImageButton(string icon, System.EventHandler even)
+        private Image GetImageButton(string icon, System.EventHandler handler)
         {
             var source = new FileImageSource();
             source.File = icon;
@@ -563,7 +563,7 @@ namespace Winton.Core.App
             img.HeightRequest = 15;
             img.VerticalOptions = LayoutOptions.Center;
 
-            img.OnTapped(even);
+            img.OnTapped(handler);
 
 
             return img;

@@ -90,7 +90,7 @@ namespace Winton.Core.App
         /// Wraps a handler so taps are ignored while the trigger is disabled. It is disabled before
         /// awaiting and enabled again afterwards, even if the handler throws.
         /// </summary>
-        public static EventHandler<T> SingleTapped<T>(View trigger,Func<object, T,Task> even)
+        public static EventHandler<T> SingleTapped<T>(View trigger,Func<object, T,Task> handler)
         {
           return   new EventHandler<T>(async (s, e) =>
              {
@@ -99,7 +99,7 @@ namespace Winton.Core.App
                      trigger.IsEnabled = false;
                      try
                      {
-                         await even(s, e);
+                         await handler(s, e);
                      }
                      finally
                      {
@@ -112,7 +112,7 @@ namespace Winton.Core.App
         /// <summary>
         /// Non-generic form of the same guard, for plain EventHandler events.
         /// </summary>
-        public static EventHandler SingleTapped(View trigger, Func<object, EventArgs, Task> even)
+        public static EventHandler SingleTapped(View trigger, Func<object, EventArgs, Task> handler)
         {
             return new EventHandler(async (s, e) =>
             {
@@ -121,7 +121,7 @@ namespace Winton.Core.App
                     trigger.IsEnabled = false;
                     try
                     {
-                        await even(s, e);
+                        await handler(s, e);
                     }
                     finally
                     {

@@ -49,11 +49,11 @@ namespace Winton.Core.App
 			view.GestureRecognizers.Add(temp);
 		}
 
-		public static void OnTapped(this View view, Func<object, EventArgs, Task> even)
+		public static void OnTapped(this View view, Func<object, EventArgs, Task> handler)
 		{
-			if (even == null) return;
+			if (handler == null) return;
 			var temp = new TapGestureRecognizer();
-			temp.Tapped += ViewCoreHelper.SingleTapped(view, even);
+			temp.Tapped += ViewCoreHelper.SingleTapped(view, handler);
 			view.GestureRecognizers.Add(temp);
 		}
 
@@ -92,9 +92,9 @@ namespace Winton.Core.App
 		/// </summary>
 		/// <param name="button"></param>
 		/// <param name="even"></param>
-		public static async void OnSingleClick(this Button button, Func<object, EventArgs, Task> even)
+		public static async void OnSingleClick(this Button button, Func<object, EventArgs, Task> handler)
 		{
-			if (even == null) return;
+			if (handler == null) return;
 			button.Clicked += async (s, e) =>
 			{
 				// Clicks arriving while the button is disabled are dropped, and it is re-enabled
@@ -104,7 +104,7 @@ namespace Winton.Core.App
 					button.IsEnabled = false;
 					try
 					{
-						await even.Invoke(s, e);
+						await handler.Invoke(s, e);
 					}
 					finally
 					{
