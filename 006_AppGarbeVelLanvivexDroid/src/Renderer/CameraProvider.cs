@@ -40,7 +40,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             TCS = new TaskCompletionSource<CameraResult>();
             if (Services.SdkVersionUtils.IsAfter24())
             {
-                CameraIntent = TaskPictureByFileProvider();
+                CameraIntent = TakePictureIntentByFileProvider();
                 if (CameraIntent == null)
                 {
                     TCS.TrySetResult(null);
@@ -55,7 +55,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             }
             else
             {
-                CameraIntent = TaskPicture();
+                CameraIntent = TakePictureIntent();
             }
 
             // Request code 1000 is what OnResult uses to tell a camera result from a gallery pick
@@ -72,7 +72,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             MainActivity.Instance.StartActivityForResult(CameraIntent, MainActivity.TAKE_PICTURE_ID);
         }
 
-        private Intent TaskPictureByFileProvider()
+        private Intent TakePictureIntentByFileProvider()
         {
             var intent = new Intent(MediaStore.ActionImageCapture);
             // Returns null when no activity can take a picture, so the caller receives a null
@@ -107,7 +107,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Renderer
             return null;
         }
 
-        private Intent TaskPicture()
+        private Intent TakePictureIntent()
         {
             var intent = new Intent(MediaStore.ActionImageCapture);
             PictureDirectory = new File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures), FolderName);
