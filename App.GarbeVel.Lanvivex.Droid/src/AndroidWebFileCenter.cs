@@ -148,8 +148,7 @@ namespace App.GarbeVel.Lanvivex.Droid
 
             try
             {
-                // An exception here is reported as a failure. An error passed to Completed is
-                // reported from there.
+                // A failed download throws here and is reported once, as a failure, by this catch.
                 await StartDownload(options, folder, fullName);
             }
             catch (Exception)
@@ -363,14 +362,13 @@ namespace App.GarbeVel.Lanvivex.Droid
         }
 
         /// <summary>
-        /// Turns WebClient's completion into one download event: false when the transfer reported
-        /// an error, otherwise true.
+        /// Turns WebClient's completion into the success event. An error also faults the awaited
+        /// download, whose caller reports the failure once.
         /// </summary>
         void Completed(object sender, AsyncCompletedEventArgs e)
         {
             if (e.Error != null)
             {
-                if (OnFileDownloaded != null) OnFileDownloaded(this, new WebFileCenterDownloadEventArgs(false));
                 return;
             }
 

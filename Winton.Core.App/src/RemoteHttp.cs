@@ -652,12 +652,8 @@ namespace Winton.Core.App
                 try
                 {
                     HttpResponseMessage response = await this.Client.GetAsync(options.Url.StartsWith("/") ? options.Url.Substring(1) : options.Url);
-                    // Unlike the JSON calls, a 500 body is stored as the file content and reported
-                    // as success.
-                    if (response.StatusCode != System.Net.HttpStatusCode.InternalServerError)
-                    {
-                        response.EnsureSuccessStatusCode();
-                    }
+                    // Unlike the JSON calls, a 500 has no file to store: it fails like any other error.
+                    response.EnsureSuccessStatusCode();
 
                     // The whole body is buffered in memory as one byte array.
                     options.FileBytes = await response.Content.ReadAsByteArrayAsync();

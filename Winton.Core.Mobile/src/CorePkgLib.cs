@@ -123,6 +123,7 @@ namespace Winton.Core.Mobile
 
         private Grid PageTitleGrid { get; set; }
         private Label TitleLabel { get; set; }
+        private bool HasCustomBack { get; set; }
 
         /// <summary>
         /// 設定Header標題
@@ -145,8 +146,8 @@ namespace Winton.Core.Mobile
             PageTitleGrid.Padding = 0;
 
             // The native back button is turned off once the custom one is added, so a later call
-            // on the same page finds it off and adds no custom back button.
-            if(NavigationPage.GetHasBackButton(this))
+            // on the same page adds the custom one again as long as it was added before.
+            if(NavigationPage.GetHasBackButton(this) || HasCustomBack)
             {
                 SvgCachedImage imgBack = CoreTheme.MainIcon("back", 25, 25);
                 imgBack.HorizontalOptions = LayoutOptions.Start;
@@ -169,6 +170,7 @@ namespace Winton.Core.Mobile
                 });
                 PageTitleGrid.Children.Add(stackBack, 0, 0);
                 NavigationPage.SetHasBackButton(this, false);
+                HasCustomBack = true;
             }
 
             this.TitleLabel = new Label() { 

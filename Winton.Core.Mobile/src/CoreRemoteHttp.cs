@@ -537,7 +537,7 @@ namespace Winton.Core.Mobile
 
         /// <summary>
         /// Downloads with GET and writes the bytes into options.FileBytes. There is no loading
-        /// indicator. A 500 response's body is stored as the file and reported as success.
+        /// indicator. A 500 response fails like any other error status.
         /// </summary>
         public async Task<bool> DownloadFileAsync<T>(RemoteHttpOptions options)
         {
@@ -546,10 +546,7 @@ namespace Winton.Core.Mobile
                 try
                 {
                     var response = await this.Client.GetAsync(options.Url);
-                    if (response.StatusCode != HttpStatusCode.InternalServerError)
-                    {
-                        response.EnsureSuccessStatusCode();
-                    }
+                    response.EnsureSuccessStatusCode();
 
                     options.FileBytes = await response.Content.ReadAsByteArrayAsync();
                 }

@@ -141,8 +141,8 @@ namespace Winton.Lanvivex.Model
             result.AddColumn("SUPL013").SetTypeVarChar(10);
             result.AddColumn("SUPL014").SetTypeVarChar(10);
             result.AddColumn("SUPL015").SetTypeVarChar(30);
-            // SUPL800 is a NOT NULL GUID column, so any insert must fill it as well.
-            result.AddColumn("SUPL800").SetTypeUniqueidentifier().SetNotNull();
+            // SUPL800 is a NOT NULL GUID column that no property maps, so the database fills it.
+            result.AddColumn("SUPL800").SetTypeUniqueidentifier().SetNotNull().SetDefault("newid()");
 
             // Both key columns are passed in one comma-separated string, in the same order as the
             // KeyField attribute.

@@ -9,11 +9,11 @@ using Winton.Apos.Model;
 namespace Winton.Lanvivex.Model
 {
   /// <summary>
-  /// Keyed by enterprise code, store, date and item, so an update matches only that store's row
-  /// for the given date and item.
+  /// Keyed by enterprise code, store, date, item and warehouse, so an update matches only that
+  /// store's row for the given date, item and warehouse.
   /// </summary>
   [TableName("Wpobwid")]
-  [KeyField("Bwid710,Bwid001,Bwid003,Bwid004")]
+  [KeyField("Bwid710,Bwid001,Bwid003,Bwid004,Bwid008")]
   [OrderBy("Bwid001")]
   public class WpobwidBaseModel : LanvivexCustActiveRecord
   {

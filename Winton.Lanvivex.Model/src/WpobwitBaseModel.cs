@@ -9,11 +9,11 @@ using Winton.Apos.Model;
 namespace Winton.Lanvivex.Model
 {
   /// <summary>
-  /// Keyed by enterprise, store and item, with the warehouse left out, so an item's stock in two
-  /// warehouses of one store clashes on this key.
+  /// Keyed by enterprise, store, item and warehouse, so an item's stock in two warehouses of one
+  /// store is kept in two rows.
   /// </summary>
   [TableName("Wpobwit")]
-  [KeyField("Bwit710,Bwit001,Bwit003")]
+  [KeyField("Bwit710,Bwit001,Bwit003,Bwit009")]
   [OrderBy("Bwit710,Bwit001,Bwit003")]
   public class WpobwitBaseModel : LanvivexCustActiveRecord
   {

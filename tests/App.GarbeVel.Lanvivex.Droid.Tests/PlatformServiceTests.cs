@@ -136,6 +136,7 @@ namespace App.GarbeVel.Lanvivex.Droid.Tests
                 await center.DownloadWbwimgePicture(options, "w1.jpg");
                 await Device.Until(() => results.Contains(true));
                 Assert.Equal(2, requests);
+                Assert.Equal(new[] { false, true }, results);
                 Assert.Equal(new byte[] { 7 }, File.ReadAllBytes(center.GetWbwimgePicturePath(options, "w1.jpg")));
             }
         }

@@ -175,7 +175,7 @@ namespace Winton.Core.App.Tests
 
         [Theory]
         [InlineData(200, true)]
-        [InlineData(500, true)]
+        [InlineData(500, false)]
         [InlineData(403, false)]
         public async Task DownloadFile_KeepsTheBody(int status, bool ok)
         {

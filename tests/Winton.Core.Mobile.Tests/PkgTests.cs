@@ -137,6 +137,10 @@ namespace Winton.Core.Mobile.Tests
             page.UpdatePageTitleRight();
             Assert.Empty(Host.All(Right(page)).OfType<SvgCachedImage>());
 
+            // A second title keeps the custom back button.
+            page.SetPageTitle("Orders 3");
+            grid = (Grid)NavigationPage.GetTitleView(page);
+            Assert.Equal(2, grid.Children.Count);
             Host.Tap((View)grid.Children[0]);
             await Host.Until(() => Host.Stack.Last() == Host.Root);
         }

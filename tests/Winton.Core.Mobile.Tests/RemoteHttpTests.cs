@@ -95,6 +95,17 @@ namespace Winton.Core.Mobile.Tests
             Assert.Equal("/api/Files/Upload", server.Requests.Single().Path);
         }
 
+        [Fact]
+        public async Task Download_answered_with_a_server_error_is_alerted_and_fails()
+        {
+            server.Answer = body => 500;
+            var options = new RemoteHttpOptions { Url = "Files/a.pdf" };
+            var call = http.DownloadFileAsync<object>(options);
+            Host.Tap(await Host.Popup<CoreAlertPage>(), "網路連線失敗，請檢查網路連線設置");
+            Assert.False(await call);
+            Assert.Null(options.FileBytes);
+        }
+
         /// <summary>The app's log out goes back to its root page.</summary>
         [Fact]
         public async Task Status_426_logs_out_and_alerts()

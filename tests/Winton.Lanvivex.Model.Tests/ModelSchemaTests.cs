@@ -83,6 +83,27 @@ namespace Winton.Lanvivex.Model.Tests
         }
 
         /// <summary>
+        /// An insert writes the mapped properties only, so a NOT NULL column of a 013 schema that
+        /// no property maps needs a default (identity and rowversion columns fill themselves).
+        /// </summary>
+        [Fact]
+        public void EveryNotNullColumnThatNoPropertyMapsHasADefault()
+        {
+            var faults = new List<string>();
+            foreach (var type in SchemaTypes().Where(t => t.Assembly == typeof(Wd2deptModel).Assembly))
+            {
+                var props = type.GetProperties()
+                    .Where(p => p.GetCustomAttributes<ColumnAttribute>(true).Any(c => !(c is ResultColumnAttribute)))
+                    .Select(p => p.Name.ToUpperInvariant()).ToHashSet();
+                foreach (var column in ((ITableSchema)Activator.CreateInstance(type)).GetTableSchema().ColumnDefs.Values)
+                    if (props.Count > 0 && column.IsNullable == false && column.Default == null && !column.IsIdentity()
+                        && column.TypeName != "rowversion" && !props.Contains(column.Column_Name.ToUpperInvariant()))
+                        faults.Add(type.Name + ": " + column.Column_Name);
+            }
+            Assert.True(faults.Count == 0, string.Join("\n", faults));
+        }
+
+        /// <summary>
         /// Key and sort names must be mapped properties, or columns of the model's own schema
         /// (identity keys such as WProgramLog.Id have no property).
         /// </summary>
