@@ -84,7 +84,8 @@ namespace Winton.Lanvivex.Model.Tests
 
         /// <summary>
         /// An insert writes the mapped properties only, so a NOT NULL column of a 013 schema that
-        /// no property maps needs a default (identity and rowversion columns fill themselves).
+        /// no property maps needs a default (identity and rowversion columns fill themselves; a
+        /// model that marks no [Column] is mapped otherwise and is left aside).
         /// </summary>
         [Fact]
         public void EveryNotNullColumnThatNoPropertyMapsHasADefault()
@@ -95,8 +96,10 @@ namespace Winton.Lanvivex.Model.Tests
                 var props = type.GetProperties()
                     .Where(p => p.GetCustomAttributes<ColumnAttribute>(true).Any(c => !(c is ResultColumnAttribute)))
                     .Select(p => p.Name.ToUpperInvariant()).ToHashSet();
+                if (props.Count == 0)
+                    continue;
                 foreach (var column in ((ITableSchema)Activator.CreateInstance(type)).GetTableSchema().ColumnDefs.Values)
-                    if (props.Count > 0 && column.IsNullable == false && column.Default == null && !column.IsIdentity()
+                    if (column.IsNullable == false && column.Default == null && !column.IsIdentity()
                         && column.TypeName != "rowversion" && !props.Contains(column.Column_Name.ToUpperInvariant()))
                         faults.Add(type.Name + ": " + column.Column_Name);
             }
